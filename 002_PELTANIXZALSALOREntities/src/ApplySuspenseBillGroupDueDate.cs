@@ -1,0 +1,13 @@
+using System.Runtime.Serialization;
+
+
+namespace PELTANIX.ZALSALOR.Entities
+{
+    /// <summary>
+    /// Adds nothing beyond its Main base class.
+    /// </summary>
+    [DataContract(Name = "ApplySuspenseBillGroupDueDate", Namespace = "http://www.contracts.example")]
+    public class ApplySuspenseBillGroupDueDate : ApplySuspenseBillGroupDueDateMain
+    {
+    }
+}

@@ -1,0 +1,20 @@
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using PELTANIX.ZALSALOR.Common.Entities;
+ 
+
+namespace PELTANIX.ZALSALOR.Entities
+{
+   /// <summary>
+   /// No Name is given; the wire name follows the class name.
+   /// </summary>
+   [DataContract(Namespace = "http://www.contracts.example")]
+    public class BackgroundAppointments : BaseEntity
+    {
+        /// <summary>
+        /// A null list is sent as nil, which is different from sending an empty list.
+        /// </summary>
+        [DataMember]
+        public List<BackgroundAppointment> BackgroundAppointmentList { get; set; }
+    }
+}

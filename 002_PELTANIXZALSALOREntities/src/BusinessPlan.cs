@@ -1,0 +1,9 @@
+namespace PELTANIX.ZALSALOR.Entities
+{
+    /// <summary>
+    /// Not marked as a data contract, unlike most sibling entities here.
+    /// </summary>
+    public class BusinessPlan : BusinessPlanMain
+    {
+    }
+}

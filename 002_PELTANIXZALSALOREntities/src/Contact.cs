@@ -1,0 +1,14 @@
+using System.Runtime.Serialization;
+
+namespace PELTANIX.ZALSALOR.Entities
+{
+	/// <summary>
+	/// The wire name is the class name, because no Name is given.
+	/// </summary>
+	[DataContract(Namespace = Constants.ZALSALOR_DATA_CONTRACT_NAMESPACE)]
+	public class Contact : ContactMain
+	{
+		public Contact()
+		{}
+	}
+}

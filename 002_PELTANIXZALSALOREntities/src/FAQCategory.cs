@@ -1,0 +1,7 @@
+namespace PELTANIX.ZALSALOR.Entities
+{
+    /// <summary>
+    /// Entity for FAQCategory.
+    /// </summary>
+    public class FAQCategory : FAQCategoryMain { }
+}

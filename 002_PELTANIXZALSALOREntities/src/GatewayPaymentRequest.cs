@@ -1,0 +1,13 @@
+using System.Xml.Serialization;
+using System.Runtime.Serialization;
+
+namespace PELTANIX.ZALSALOR.Entities
+{
+    /// <summary>
+    /// Adds nothing to its base; only the contract name is set here.
+    /// </summary>
+    [DataContract(Name = "GatewayPaymentRequest", Namespace = Constants.SERVICE_NS)]
+    public class GatewayPaymentRequest : GatewayPaymentRequestMain
+    {
+    }
+}

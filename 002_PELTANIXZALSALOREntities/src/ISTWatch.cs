@@ -1,0 +1,15 @@
+using System.Runtime.Serialization;
+using PELTANIX.ZALSALOR.Common.Entities;
+using PELTANIX.Common.Extensions.Logger.Interface;
+
+namespace PELTANIX.ZALSALOR.Entities
+{
+    /// <summary>
+    /// A Class representing Entity of ISTWatch
+    /// </summary>
+    [DataContract(Name = "ISTWatch", Namespace = Constants.SERVICE_NM)]
+    public class ISTWatch : ISTWatchMain
+    {
+
+    }
+}

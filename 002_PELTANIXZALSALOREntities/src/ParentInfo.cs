@@ -1,0 +1,16 @@
+#region Usings
+using System.Runtime.Serialization;
+using PELTANIX.ZALSALOR.Common.Entities;
+using PELTANIX.Common.Extensions.Logger.Interface;
+#endregion
+
+namespace PELTANIX.ZALSALOR.Entities
+{
+    /// <summary>
+    /// Adds no members of its own, so its fields come from ParentInfoMain.
+    /// </summary>
+    [DataContract(Name = "ParentInfo", Namespace = Constants.SERVICE_NM)]
+    public class ParentInfo : ParentInfoMain
+    {
+    }
+}

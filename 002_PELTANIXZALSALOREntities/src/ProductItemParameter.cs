@@ -1,0 +1,13 @@
+using System.Runtime.Serialization;
+
+namespace PELTANIX.ZALSALOR.Entities
+{
+	/// <summary>
+	/// The explicit Name keeps the wire name stable under class renames.
+	/// </summary>
+	[DataContract(Name = "ProductItemParameter", Namespace = Constants.ZALSALOR_DATA_CONTRACT_NAMESPACE)]
+	public class ProductItemParameter : ProductItemParameterMain
+	{
+		public ProductItemParameter() { }
+	}
+}

@@ -1,0 +1,14 @@
+using System.Runtime.Serialization;
+using PELTANIX.ZALSALOR.Common.Entities;
+using PELTANIX.Common.Extensions.Logger.Interface;
+
+namespace PELTANIX.ZALSALOR.Entities
+{
+    /// <summary>
+    /// Class which represents a user access preference
+    /// </summary>
+    [DataContract(Name = "UserAccessPreference", Namespace = Constants.SERVICE_NM)]
+    public class UserAccessPreference : UserAccessPreferenceMain
+    {
+    }
+}
