@@ -1170,7 +1170,7 @@ namespace PELTANIX.ZALSALOR.Scheduler.Data
                                 }
                                 else if (paramValue.ToUpper() == "LAST MONTH")
                                 {
-                                    strFromDate = DateTime.Today.AddMonths(-1).AddDays(-DateTime.Today.AddDays(-1).Day).ToString("MM/dd/yyyy");
+                                    strFromDate = DateTime.Today.AddDays(1 - DateTime.Today.Day).AddMonths(-1).ToString("MM/dd/yyyy");
                                     strToDate = DateTime.Today.AddDays(-DateTime.Today.Day).ToString("MM/dd/yyyy");
                                 }
                                 if (strFromDate != string.Empty && strFromDate.Length > 0 && strToDate != string.Empty && strToDate.Length > 0)

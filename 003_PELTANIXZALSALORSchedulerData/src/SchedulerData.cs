@@ -1867,7 +1867,7 @@ namespace PELTANIX.ZALSALOR.Scheduler.Data
                         mStrsql = "SELECT paramid As ParamID, displaytypeid AS DisplayID, SEENBYUSER ,datatypeid As DataID, useinselection As [Use], mask  as Mask, paramid, UseForSort, WhatToPass, Mandatory,IsDisplayed, Formula,SubReportName,MaxLength FROM CSSIGRREPORTPARAMS WHERE displaytypeid is not null and useinselection <> 4 and  ISDISPLAYED  <> 0  and  reportid = " + aId + " order by 1 ";
                     }
                 }
-                else if (aType != string.Empty && (aType.ToUpper() == "TRACKING" || aType.ToUpper() == "SMARTVIEW" || aType.ToUpper() == "REPORTSMARTVIEW" || aType.ToUpper() == "SMARTVUE"))
+                else if (aType != string.Empty && (aType.ToUpper() == "TRACKING" || aType.ToUpper() == "SMARTVIEW" || aType.ToUpper() == "REPORTSMARTVUE" || aType.ToUpper() == "SMARTVUE"))
                 {
                     if (connectionType == CommonData.ConenctionType.ORACLE.ToString())
                     {
@@ -2232,6 +2232,7 @@ namespace PELTANIX.ZALSALOR.Scheduler.Data
                 if (Convert.ToBoolean(ConfigurationManager.AppSettings["LOGINFO"])) mObjCommonData.LogActivity("ProcessJob From Service: ", "IsJobCompleted SP, JobID = " + jobId + ", Job Name = " + jobName + ", IsJobCompleted Status = " + pIsCompleted);
 
                 if (Convert.ToBoolean(ConfigurationManager.AppSettings["LOGINFO"])) mObjCommonData.LogActivity("ProcessJob From Service: ", "PrepareMail Method is called, JobID = " + jobId + ", Job Name = " + jobName);
+                PrepareMail(jobId, IsRunSuccessful, pIsCompleted, RunStatusString.Substring(RunStatusString.IndexOf(',') + 1));
 
                 mObjCommonData.LogJobExecutionInfo(jobName, mObjCommonData.GetCurrnetDateTime(), 3, string.Empty);
 
@@ -2591,7 +2592,7 @@ namespace PELTANIX.ZALSALOR.Scheduler.Data
 
                     mObjCommonData.ExecuteSQLStatement(strSql);
 
-                    strSql = "Update scheduler_job set laststatusid = 1, currentstatusid = null where jobid=" + jobId + "";
+                    strSql = "Update scheduler_job set laststatusid = 2, currentstatusid = null where jobid=" + jobId + "";
 
                     mObjCommonData.ExecuteSQLStatement(strSql);
 
