@@ -1,5 +1,4 @@
 using PELTANIX.ZALSALOR.Common.Entities;
-using PELTANIX.ZALSALOR.Common.Security;
 using PELTANIX.ZALSALOR.Custom.Entities;
 using System;
 using System.Collections.Generic;

@@ -44,11 +44,11 @@ namespace PELTANIX.ZALSALOR.Entities
         public int TransactionID { get; set; }
 
         [DataMember]
-        [LookUp(LookUpSourceKey = "Document Category", ShowChildItems = "1", SelectedValueMode = DisplayType.VALUE)]
+        [LookUp(LookUpSourceKey = "Document Category", ShowChildItems = "1", SelectedValueMode = DisplayType.Value)]
         public string CategoryName { get; set; }
 
         [DataMember]
-        [LookUp(LookUpSourceKey = "Document SubCategory", ShowChildItems = "1", SelectedValueMode = DisplayType.VALUE, TypeOfDisplay = DisplayLevel.Child)]
+        [LookUp(LookUpSourceKey = "Document SubCategory", ShowChildItems = "1", SelectedValueMode = DisplayType.Value, TypeOfDisplay = DisplayLevel.Child)]
         public string SubCategoryName { get; set; }
 
         [DataMember]
@@ -146,7 +146,7 @@ namespace PELTANIX.ZALSALOR.Entities
         [DataMember]
         public bool PushToFileNet { get; set; }
         [DataMember]
-        [LookUp(LookUpSourceKey = "FileNet_FormID", SelectedValueMode = DisplayType.VALUE)]
+        [LookUp(LookUpSourceKey = "FileNet_FormID", SelectedValueMode = DisplayType.Value)]
         public string FormID { get; set; }
         [DataMember]
         public string State { get; set; }
@@ -154,7 +154,7 @@ namespace PELTANIX.ZALSALOR.Entities
         public string DocumentFormat { get; set; }
 
         [DataMember]
-        [LookUp(LookUpSourceKey = "FileNet_WSImage", SelectedValueMode = DisplayType.VALUE)]
+        [LookUp(LookUpSourceKey = "FileNet_WSImage", SelectedValueMode = DisplayType.Value)]
         public string ServiceImage { get; set; }
 
         [DataMember]

@@ -4,7 +4,6 @@ using System.Web.Mvc;
 using PELTANIX.ZALSALOR.Common.Entities;
 using PELTANIX.ZALSALOR.STS.Entities;
 using System.ComponentModel.DataAnnotations;
-using PELTANIX.ZALSALOR.Custom.Portal.Entities.Base.Display;
 
 namespace PELTANIX.ZALSALOR.Entities
 {

@@ -43,7 +43,7 @@ namespace PELTANIX.ZALSALOR.Entities
         /// ProductTypeID holds the id of a "PRODUCT TYPE" lookup item, not its text, because
         /// SelectedValueMode is DisplayType.Id.
         /// </summary>
-        [DataMember][LookUp(CategoryName = "PRODUCT TYPE", ShowChildItems = "0", SelectedValueMode = DisplayType.Id)]
+        [DataMember][LookUp(CategoryName = "PRODUCT TYPE", ShowChildItems = "0", SelectedValueMode = DisplayType.ID)]
         public int ProductTypeID { get; set; }
 
         [DataMember]

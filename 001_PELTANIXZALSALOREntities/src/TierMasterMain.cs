@@ -25,7 +25,7 @@ namespace PELTANIX.ZALSALOR.Entities
         [DataMember]
         public int RoleID { get; set; }
 
-        [DataMember][LookUp(CategoryName = "PRODUCT TYPE", ShowChildItems = "0", SelectedValueMode = DisplayType.Id)]
+        [DataMember][LookUp(CategoryName = "PRODUCT TYPE", ShowChildItems = "0", SelectedValueMode = DisplayType.ID)]
         public int ProductTypeID { get; set; }
 
         [DataMember]
@@ -60,7 +60,7 @@ namespace PELTANIX.ZALSALOR.Entities
         /// TierOptionID stores the id of a "Level Type" lookup item, so it is validated against
         /// that category rather than against the Level field.
         /// </summary>
-        [DataMember][LookUp(CategoryName = "Level Type", ShowChildItems = "0", SelectedValueMode = DisplayType.Id)]
+        [DataMember][LookUp(CategoryName = "Level Type", ShowChildItems = "0", SelectedValueMode = DisplayType.ID)]
         public int TierOptionID { get; set; }
 
         [DataMember]

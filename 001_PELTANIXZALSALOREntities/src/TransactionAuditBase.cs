@@ -18,7 +18,7 @@ namespace PELTANIX.ZALSALOR.Entities
         [DataMember]
         public int EntityID { get; set; }
 
-        [DataMember][LookUp(LookUpSourceKey = "EntityType", SelectedValueMode = DisplayType.Id)]
+        [DataMember][LookUp(LookUpSourceKey = "EntityType", SelectedValueMode = DisplayType.ID)]
         public int EntityTypeID { get; set; }
 
         /// <summary>

@@ -12,7 +12,7 @@ namespace PELTANIX.ZALSALOR.Entities
         /// OperationType is sent as lookup text, not as an id, so the stored value must match the
         /// text in the "Operation Type" lookup.
         /// </summary>
-        [DataMember][LookUp(SelectedValueMode = DisplayType.Id, LookUpSourceKey = "Transaction Type")]
+        [DataMember][LookUp(SelectedValueMode = DisplayType.ID, LookUpSourceKey = "Transaction Type")]
         public int TransactionTypeID { get; set; }
 
         [DataMember]

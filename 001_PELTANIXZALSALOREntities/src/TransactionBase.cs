@@ -21,7 +21,7 @@ namespace PELTANIX.ZALSALOR.Entities
         /// <summary>
         /// The type is carried as a lookup id, while the code below is carried as the lookup text.
         /// </summary>
-        [DataMember][LookUp(SelectedValueMode = DisplayType.Id, LookUpSourceKey = "Transaction Type")]
+        [DataMember][LookUp(SelectedValueMode = DisplayType.ID, LookUpSourceKey = "Transaction Type")]
         public int TransactionTypeID { get; set; }
 
         [DataMember]

@@ -14,10 +14,10 @@ namespace PELTANIX.ZALSALOR.Entities
     [Custom("TransactionMain", @"TransactionMain")]
     public class TransactionMain : TransactionBase
     {
-        [DataMember][LookUp(CategoryName = "TRANSACTION STATUS", ShowChildItems = "0", SelectedValueMode = DisplayType.Id)]
+        [DataMember][LookUp(CategoryName = "TRANSACTION STATUS", ShowChildItems = "0", SelectedValueMode = DisplayType.ID)]
         public int StatusID { get; set; }
 
-        [DataMember][LookUp(CategoryName = "Transaction Reason", ShowChildItems = "0", SelectedValueMode = DisplayType.Id)]
+        [DataMember][LookUp(CategoryName = "Transaction Reason", ShowChildItems = "0", SelectedValueMode = DisplayType.ID)]
         public int ReasonID { get; set; }
 
         [DataMember]
@@ -45,7 +45,7 @@ namespace PELTANIX.ZALSALOR.Entities
         [DataMember]
         public int EntityID { get; set; }
 
-        [DataMember][LookUp(LookUpSourceKey = "EntityType", SelectedValueMode = DisplayType.Id)]
+        [DataMember][LookUp(LookUpSourceKey = "EntityType", SelectedValueMode = DisplayType.ID)]
         public int EntityTypeID { get; set; }
 
         [DataMember]

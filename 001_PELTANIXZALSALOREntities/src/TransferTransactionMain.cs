@@ -16,7 +16,7 @@ namespace PELTANIX.ZALSALOR.Entities
         public int TransferTransactionDetailID { get; set; }
 
         [DataMember]
-        [LookUp(LookUpSourceKey = "TRANSFER TRANSACTION TYPES", SelectedValueMode = DisplayType.Id)]
+        [LookUp(LookUpSourceKey = "TRANSFER TRANSACTION TYPES", SelectedValueMode = DisplayType.ID)]
         public int TransferTransactionMasterID { get; set; }
 
         /// <summary>
@@ -27,10 +27,10 @@ namespace PELTANIX.ZALSALOR.Entities
         public string FromAccountType { get; set; }
 
         [DataMember]
-        [LookUp(LookUpSourceKey = "ACCOUNT TYPES", SelectedValueMode = DisplayType.Id)]
+        [LookUp(LookUpSourceKey = "ACCOUNT TYPES", SelectedValueMode = DisplayType.ID)]
         public int FromAccountTypeID { get; set; }
 
-        [DataMember][LookUp(LookUpSourceKey = "ACCOUNT TYPES", SelectedValueMode = DisplayType.Id)]
+        [DataMember][LookUp(LookUpSourceKey = "ACCOUNT TYPES", SelectedValueMode = DisplayType.ID)]
         public int ToAccountTypeID { get; set; }
 
         [DataMember]

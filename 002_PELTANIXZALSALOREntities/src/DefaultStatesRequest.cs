@@ -2,7 +2,6 @@ using System.Runtime.Serialization;
 using System.Web;
 using System.Web.Mvc;
 using PELTANIX.ZALSALOR.Common.Entities;
-using PELTANIX.ZALSALOR.Common.Helpers;
 using PELTANIX.ZALSALOR.Custom.Entities;
 
 namespace PELTANIX.ZALSALOR.Entities

@@ -1,7 +1,6 @@
 using System.Runtime.Serialization;
 using PELTANIX.ZALSALOR.Common.Entities;
 using PELTANIX.ZALSALOR.Custom.Entities;
-using PELTANIX.ZALSALOR.Common.Helpers;
 
 namespace PELTANIX.ZALSALOR.Entities
 {

@@ -2,7 +2,6 @@ using System.Runtime.Serialization;
 using PELTANIX.ZALSALOR.Common.Entities;
 using System.Web.Mvc;
 using PELTANIX.ZALSALOR.Custom.Entities;
-using PELTANIX.ZALSALOR.Common.Helpers;
 
 namespace PELTANIX.ZALSALOR.Entities
 {

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Runtime.Serialization;
 using PELTANIX.ZALSALOR.Common.Entities;
 using PELTANIX.ZALSALOR.Custom.Entities;
-using PELTANIX.ZALSALOR.Common.Helpers;
 
 namespace PELTANIX.ZALSALOR.Entities
 {

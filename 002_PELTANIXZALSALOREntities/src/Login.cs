@@ -1,7 +1,6 @@
 using System.Web.Mvc;
 using System.Runtime.Serialization;
 using PELTANIX.ZALSALOR.Common.Entities;
-using PELTANIX.ZALSALOR.Common.Helpers;
 using PELTANIX.ZALSALOR.Custom.Entities;
 
 namespace PELTANIX.ZALSALOR.Entities

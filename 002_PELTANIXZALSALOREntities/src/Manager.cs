@@ -2,8 +2,6 @@ using System.Web.Mvc;
 using System.Runtime.Serialization;
 using PELTANIX.ZALSALOR.Common.Entities;
 using PELTANIX.ZALSALOR.Custom.Entities;
-using PELTANIX.ZALSALOR.Common.Exceptions;
-using PELTANIX.ZALSALOR.Common.Helpers;
 
 namespace PELTANIX.ZALSALOR.Entities
 {

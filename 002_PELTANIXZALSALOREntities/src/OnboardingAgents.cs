@@ -2,7 +2,6 @@
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 using PELTANIX.ZALSALOR.Common.Entities;
-using PELTANIX.Common.Extensions.Logger.Interface;
 #endregion
 
 namespace PELTANIX.ZALSALOR.Entities

@@ -1,4 +1,3 @@
-using PELTANIX.Common.Extensions.Logger.Interface;
 using PELTANIX.ZALSALOR.Common.Entities;
 using PELTANIX.ZALSALOR.Custom.Entities;
 using System.Runtime.Serialization;

@@ -1,6 +1,5 @@
 using System.Runtime.Serialization;
 using PELTANIX.ZALSALOR.Common.Entities;
-using PELTANIX.Common.Extensions.Logger.Interface;
 
 namespace PELTANIX.ZALSALOR.Entities
 {

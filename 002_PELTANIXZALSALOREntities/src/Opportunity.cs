@@ -1,5 +1,4 @@
 using System.Runtime.Serialization;
-using PELTANIX.Common.Extensions.Logger.Interface;
 using PELTANIX.ZALSALOR.Common.Entities;
 namespace PELTANIX.ZALSALOR.Entities
 {

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 using PELTANIX.ZALSALOR.Common.Entities;
-using PELTANIX.Common.Extensions.Logger.Interface;
 
 namespace PELTANIX.ZALSALOR.Entities
 {

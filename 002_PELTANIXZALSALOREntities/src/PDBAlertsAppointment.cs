@@ -1,6 +1,5 @@
 using System.Runtime.Serialization;
 using PELTANIX.ZALSALOR.Common.Entities;
-using PELTANIX.ZALSALOR.Common.Helpers;
 using PELTANIX.ZALSALOR.Custom.Entities;
 
 namespace PELTANIX.ZALSALOR.Entities

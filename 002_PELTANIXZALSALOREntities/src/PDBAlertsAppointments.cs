@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 using PELTANIX.ZALSALOR.Common.Entities;
-using PELTANIX.ZALSALOR.Common.Helpers;
 using PELTANIX.ZALSALOR.Entities;
 using PELTANIX.ZALSALOR.Custom.Entities;
 

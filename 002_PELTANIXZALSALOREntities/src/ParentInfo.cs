@@ -1,7 +1,6 @@
 #region Usings
 using System.Runtime.Serialization;
 using PELTANIX.ZALSALOR.Common.Entities;
-using PELTANIX.Common.Extensions.Logger.Interface;
 #endregion
 
 namespace PELTANIX.ZALSALOR.Entities

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 using PELTANIX.ZALSALOR.Common.Entities;
-using PELTANIX.Common.Extensions.Logger.Interface;
 namespace PELTANIX.ZALSALOR.Entities
 {
     #region AgentCrossReference

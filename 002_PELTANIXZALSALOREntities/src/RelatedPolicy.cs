@@ -1,6 +1,5 @@
 using System.Web.Mvc;
 using PELTANIX.ZALSALOR.Common.Entities;
-using PELTANIX.ZALSALOR.Common.Helpers;
 using PELTANIX.ZALSALOR.Custom.Entities;
 using System.Collections.Generic;
 using System.Runtime.Serialization;

@@ -1,0 +1,52 @@
+using System.Collections.Generic;
+using System.IO;
+using System.Runtime.Serialization;
+using PELTANIX.ZALSALOR.Entities;
+using Xunit;
+
+namespace Entities.Tests
+{
+    public class EntityTests
+    {
+        [Fact]
+        public void AgentWithContactAndCompanyRoundTrips()
+        {
+            // 002's Agent on 001's AgentMain/AgentBase; AgentBase's constructor gives it a CompanyBase.
+            var agent = new Agent { AgentID = 42, AgentCode = "AG042", FullName = "Dana Reyes", IsAgency = true };
+            agent.CommunicationInfo = new AddressContact
+            {
+                FirstName = "Dana",
+                LastName = "Reyes",
+                AddressList = new List<Address> { new Address { AddressLine1 = "12 Elm St", City = "Springfield", ZipCode = "01101" } }
+            };
+
+            var serializer = new DataContractSerializer(typeof(Agent));
+            Agent copy;
+            using (var stream = new MemoryStream())
+            {
+                serializer.WriteObject(stream, agent);
+                stream.Position = 0;
+                copy = (Agent)serializer.ReadObject(stream);
+            }
+
+            Assert.Equal(42, copy.AgentID);
+            Assert.Equal("AG042", copy.AgentCode);
+            Assert.Equal("Dana Reyes", copy.FullName);
+            Assert.True(copy.IsAgency);
+            Assert.IsType<CompanyBase>(copy.Company);
+            Assert.Equal("Reyes", copy.CommunicationInfo.LastName);
+            Assert.Equal("Springfield", Assert.Single(copy.CommunicationInfo.AddressList).City);
+        }
+
+        [Theory]
+        [InlineData("Northwind", "Nor")]
+        [InlineData("AB", "AB")]
+        [InlineData(null, "")]
+        public void BillGroupNameForDisplayIsFirstThreeCharacters(string name, string expected)
+        {
+            var billGroup = new ApplySuspenseBillGroupAndDescriptionMain { BillGroupName = name };
+
+            Assert.Equal(expected, billGroup.BillGroupNameForDisplay);
+        }
+    }
+}
