@@ -20,9 +20,9 @@ scripts/db.sh load
 scripts/hosts.sh start
 trap 'scripts/hosts.sh stop; scripts/db.sh stop' EXIT
 
-dotnet build PELTANIX.ZALSALOR.sln
+dotnet build PELTANIX.ZALSALOR.slnx
 status=0
-dotnet test PELTANIX.ZALSALOR.sln --no-build 2>&1 | tee run/test.log || status=$?
+dotnet test PELTANIX.ZALSALOR.slnx --no-build 2>&1 | tee run/test.log || status=$?
 # One closing line for all the test projects.
 passed=$(grep -Eo 'Passed: +[0-9]+' run/test.log | awk '{s+=$2} END {print s+0}')
 failed=$(grep -Eo 'Failed: +[0-9]+' run/test.log | awk '{s+=$2} END {print s+0}')

@@ -89,8 +89,8 @@ INSERT INTO SCHEDULER_DATERANGE (DATERANGEID, DATERANGETYPEID, DESCRIPTION, OPER
 -- them (a backslash is written twice inside a MariaDB string).
 INSERT INTO SCHEDULER_PROCESS (PROCESSID, PROCESSTYPEID, PROCESSNAME, DESCRIPTION) VALUES
     (1, 3, 'USP_SCH_SAMPLE_PROCEDURE', 'Sample procedure: adds a row (name, value) to SCHEDULER_SAMPLE'),
-    (2, 4, '\\bin\\true', 'A program that succeeds'),
-    (3, 4, '\\bin\\false', 'A program that fails');
+    (2, 4, '\bin\true', 'A program that succeeds'),
+    (3, 4, '\bin\false', 'A program that fails');
 
 INSERT INTO SCHEDULER_PROCESSPARAM (PARAMID, PROCESSID, PARAMNAME, PARAMTYPE, PARAMSEQUENCE) VALUES
     (1, 1, 'aName', 'STRING', 1),

@@ -3,8 +3,6 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
 using PELTANIX.ZALSALOR.Scheduler.Types;
-using PELTANIX.ZALSALOR.Scheduler.Types.Enums;
-using PELTANIX.ZALSALOR.Utilities;
 using PELTANIX.ZALSALOR.ReportViewer.Web;
 using System.Web;
 using CrystalDecisions.CrystalReports.Engine;

@@ -23,7 +23,6 @@ using Microsoft.Reporting.WebForms;
 using System.IO;
 using PELTANIX.ZALSALOR.ReportViewer.Web.HelperClasses;
 
-using PELTANIX.ZALSALOR.Utilities;
 
 namespace PELTANIX.ZALSALOR.Scheduler.Data
 {

@@ -4,7 +4,6 @@ namespace PELTANIX.ZALSALOR.Scheduler.Data
     using System.Configuration;
     using System.IdentityModel.Tokens;
     using PELTANIX.Service.Extensions;
-    using PELTANIX.ZALSALOR.Utilities;
 
     /// <summary>
     ///   Proxy Helper Class

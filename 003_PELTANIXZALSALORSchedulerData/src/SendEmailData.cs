@@ -2,7 +2,6 @@ using System;
 using System.Net.Mail;
 using System.IO;
 using System.Windows.Forms;
-using PELTANIX.ZALSALOR.Utilities;
 using System.Configuration;
 using PELTANIX.ZALSALOR.Scheduler.Types;
 

@@ -1,0 +1,90 @@
+using System;
+using System.Collections;
+using System.Configuration;
+using System.Data;
+using MySqlConnector;
+using PELTANIX.ZALSALOR.Scheduler.Types;
+
+namespace Scheduler.Tests
+{
+    /// <summary>
+    /// Reads the scheduler's database directly, to check what the code wrote, and builds jobs the way the screens do.
+    /// </summary>
+    internal static class SchedulerDb
+    {
+        public const int ProcedureType = 3, ExecutableType = 4, TrackingType = 1, SsrsType = 7, CrystalType = 5;
+        public const int NextStep = 1, QuitJob = 2;
+
+        public static DataTable Query(string sql, params object[] values)
+        {
+            using (MySqlConnection connection = new MySqlConnection(ConfigurationManager.ConnectionStrings["ZalsalorSchedulerDB"].ConnectionString))
+            using (MySqlCommand command = new MySqlCommand(sql, connection))
+            {
+                for (int i = 0; i < values.Length; i++)
+                {
+                    command.Parameters.AddWithValue("@p" + i, values[i]);
+                }
+                DataTable table = new DataTable();
+                connection.Open();
+                new MySqlDataAdapter(command).Fill(table);
+                return table;
+            }
+        }
+
+        /// <summary>
+        /// An active job scheduled once, at StartDate and StartTime as the screens give them (MM/dd/yyyy, HH:mm:ss).
+        /// </summary>
+        public static JobDetailsType Job(string name, DateTime runAt, params JobStepsType[] steps)
+        {
+            return new JobDetailsType
+            {
+                JobName = name + "-" + Guid.NewGuid().ToString("N").Substring(0, 8),
+                JobDescription = "test job",
+                IsActive = 1,
+                IsScheduled = 1,
+                ScheduleTypeId = 1,
+                OccurenceTypeId = 1,
+                OccurenceIntervel = 1,
+                DailyFreqTypeId = 1,
+                EmailId = string.Empty,
+                WhenToSendEmail = "000",
+                StartDate = runAt.ToString("MM/dd/yyyy"),
+                StartTime = runAt.ToString("HH:mm:ss"),
+                IsCompleted = "N",
+                JobSteps = new ArrayList(steps)
+            };
+        }
+
+        /// <summary>
+        /// A Procedure or Executable step of a seeded process, with its parameter values in process order.
+        /// </summary>
+        public static JobStepsType Step(string name, int processTypeId, long processId, int sequence, int onFailure, params string[] values)
+        {
+            DataTable parameters = new DataTable("PARAMVALUE");
+            parameters.Columns.Add("ParamId");
+            parameters.Columns.Add("ParamName");
+            parameters.Columns.Add("ParamValue");
+            parameters.Columns.Add("Operator");
+            parameters.Columns.Add("IsSortby");
+            parameters.Columns.Add("ParamType");
+            DataTable processParameters = Query("SELECT PARAMID FROM SCHEDULER_PROCESSPARAM WHERE PROCESSID = @p0 ORDER BY PARAMID", processId);
+            for (int i = 0; i < values.Length; i++)
+            {
+                parameters.Rows.Add(processParameters.Rows[i][0], null, values[i], null, null, null);
+            }
+            DataSet dataSet = new DataSet();
+            dataSet.Tables.Add(parameters);
+            return new JobStepsType
+            {
+                StepName = name,
+                TypeId = processTypeId,
+                ProcessTypeId = processTypeId,
+                ProcessId = processId,
+                StepSequence = sequence,
+                ActionOnSuccessId = NextStep,
+                ActionOnFailureId = onFailure,
+                Parameters = dataSet
+            };
+        }
+    }
+}
