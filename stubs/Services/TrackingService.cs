@@ -14,7 +14,7 @@ using Microsoft.Practices.EnterpriseLibrary.Data;
 namespace PELTANIX.ZALSALOR.Scheduler.Data.Service.Tracking
 {
     [System.Web.Services.WebServiceBindingAttribute(Name = "TrackingServiceSoap", Namespace = "http://www.schedulingvendor.example/")]
-    public class TrackingService : SoapHttpClientProtocol
+    public partial class TrackingService : SoapHttpClientProtocol
     {
         private static readonly Regex TableName = new Regex(@"^[A-Za-z_][A-Za-z0-9_]*(\.[A-Za-z_][A-Za-z0-9_]*)?$");
 
@@ -77,31 +77,6 @@ namespace PELTANIX.ZALSALOR.Scheduler.Data.Service.Tracking
         public DataSet GetTrackingEntityDataAndRecordCount(XmlNode trackingCriteria, ref int recordCount)
         {
             throw new NotImplementedException("TODO issue 5: GetTrackingEntityDataAndRecordCount");
-        }
-
-        // TODO issue 7: the report settings template (SHOWMESSAGEBOX, USERINTERACTION, REPORTACTION, TYPE, FILENAME,
-        // PATH, PRINTERNAME, PARAMETERLIST and the report server's settings that ReportRender reads).
-        public XmlNode GetReportSettings(string condition)
-        {
-            throw new NotImplementedException("TODO issue 7: GetReportSettings");
-        }
-
-        // TODO issue 7: the report parameter template (PARAMETERNAME, FIELDNAME, TYPE, VALUE, DATATYPE, OPERATOR).
-        public XmlNode GetReportParameter()
-        {
-            throw new NotImplementedException("TODO issue 7: GetReportParameter");
-        }
-
-        // TODO issue 7: runs the report's preprocess procedure (called only from dead code).
-        public bool PreProcessReport(XmlNode reportSettings)
-        {
-            throw new NotImplementedException("TODO issue 7: PreProcessReport");
-        }
-
-        // TODO issue 7: the report's data from its report procedure (called only from dead code).
-        public DataSet GetReportData(XmlNode reportSettings)
-        {
-            throw new NotImplementedException("TODO issue 7: GetReportData");
         }
     }
 }
