@@ -1,0 +1,68 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using PELTANIX.ZALSALOR.Scheduler.Data;
+using PELTANIX.ZALSALOR.Scheduler.Types;
+using Xunit;
+
+namespace Scheduler.Tests
+{
+    /// <summary>
+    /// The started service picks the due jobs by itself.
+    /// </summary>
+    public class ServiceTests
+    {
+        private static int HistoryCount(long jobId)
+        {
+            return SchedulerDb.Query("SELECT HISTORYID FROM Scheduler_JobHistory WHERE JOBID = @p0 AND RUNSTATUSID <> 4", jobId).Rows.Count;
+        }
+
+        /// <summary>
+        /// Starts the service as its start command does, until every job has a finished run.
+        /// </summary>
+        private static void RunServiceUntilRun(params long[] jobIds)
+        {
+            ProcessStartInfo start = new ProcessStartInfo("mono", "PELTANIX.ZALSALOR.Scheduler.Service.exe")
+            {
+                WorkingDirectory = AppDomain.CurrentDomain.BaseDirectory,
+                UseShellExecute = false
+            };
+            start.EnvironmentVariables["MONO_IOMAP"] = "all";
+            using (Process service = Process.Start(start))
+            {
+                try
+                {
+                    DateTime limit = DateTime.Now.AddSeconds(60);
+                    while (jobIds.Any(id => HistoryCount(id) == 0) && DateTime.Now < limit)
+                    {
+                        Thread.Sleep(500);
+                    }
+                }
+                finally
+                {
+                    service.Kill();
+                }
+            }
+        }
+
+        [Fact]
+        public void StartedService_RunsADueJobOnceForItsDueTime()
+        {
+            string name = "service-" + Guid.NewGuid().ToString("N");
+            JobDetailsType job = SchedulerDb.Job("service", DateTime.Now.AddSeconds(20),
+                SchedulerDb.Step("insert sample", SchedulerDb.ProcedureType, 1, 1, SchedulerDb.QuitJob, name, "by service"));
+            long jobId = new SchedulerData().SaveJobDetails(job, string.Empty);
+
+            RunServiceUntilRun(jobId);
+
+            Assert.Equal(1, HistoryCount(jobId));
+            Assert.Equal(1, SchedulerDb.Query("SELECT * FROM SCHEDULER_SAMPLE WHERE SAMPLENAME = @p0", name.ToUpper()).Rows.Count);
+            new SchedulerData().ExecuteScheduledJobs();
+            Thread.Sleep(2000);
+            Assert.Equal(1, HistoryCount(jobId));
+            Assert.Equal("Y", SchedulerDb.Query("SELECT ISCOMPLETED FROM SCHEDULER_JOB WHERE JOBID = @p0", jobId).Rows[0][0]);
+        }
+    }
+}
