@@ -2,6 +2,8 @@ using System;
 using System.Collections;
 using System.Configuration;
 using System.Data;
+using System.IO;
+using System.Linq;
 using MySqlConnector;
 using PELTANIX.ZALSALOR.Scheduler.Types;
 
@@ -29,6 +31,27 @@ namespace Scheduler.Tests
                 new MySqlDataAdapter(command).Fill(table);
                 return table;
             }
+        }
+
+        /// <summary>
+        /// The checkout's run folder, where the mail and FTP hosts of scripts/hosts.sh keep what they receive.
+        /// </summary>
+        public static string RunFolder(string name)
+        {
+            DirectoryInfo folder = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
+            while (!File.Exists(Path.Combine(folder.FullName, "PELTANIX.ZALSALOR.slnx")))
+            {
+                folder = folder.Parent;
+            }
+            return Path.Combine(folder.FullName, "run", name);
+        }
+
+        /// <summary>
+        /// The messages that the SMTP stand-in received which contain the text.
+        /// </summary>
+        public static string[] MailsWith(string text)
+        {
+            return Directory.GetFiles(RunFolder("mail"), "*.eml").Select(File.ReadAllText).Where(m => m.Contains(text)).ToArray();
         }
 
         /// <summary>

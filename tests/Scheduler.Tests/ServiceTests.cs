@@ -14,7 +14,7 @@ namespace Scheduler.Tests
     /// </summary>
     public class ServiceTests
     {
-        private static int HistoryCount(long jobId)
+        internal static int HistoryCount(long jobId)
         {
             return SchedulerDb.Query("SELECT HISTORYID FROM Scheduler_JobHistory WHERE JOBID = @p0 AND RUNSTATUSID <> 4", jobId).Rows.Count;
         }
@@ -22,7 +22,7 @@ namespace Scheduler.Tests
         /// <summary>
         /// Starts the service as its start command does, until every job has a finished run.
         /// </summary>
-        private static void RunServiceUntilRun(params long[] jobIds)
+        internal static void RunServiceUntilRun(params long[] jobIds)
         {
             ProcessStartInfo start = new ProcessStartInfo("mono", "PELTANIX.ZALSALOR.Scheduler.Service.exe")
             {
