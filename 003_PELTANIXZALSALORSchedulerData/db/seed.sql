@@ -85,12 +85,13 @@ INSERT INTO SCHEDULER_DATERANGE (DATERANGEID, DATERANGETYPEID, DESCRIPTION, OPER
     (5, 2, 'A Month Ago', 'CUSTOMREFERENCE', '<FromDate>-1m0d0y</FromDate>'),
     (6, 2, 'A Year Ago', 'CUSTOMREFERENCE', '<FromDate>0m0d-1y</FromDate>');
 
--- What Procedure and Executable steps run. Executable paths are written with backslashes, as ExecuteJobSteps splits
--- them (a backslash is written twice inside a MariaDB string).
+-- What Procedure, Executable and IntegrationManager steps run. Executable paths are written with backslashes, as
+-- ExecuteJobSteps splits them (the server keeps a backslash in a string as it is: NO_BACKSLASH_ESCAPES).
 INSERT INTO SCHEDULER_PROCESS (PROCESSID, PROCESSTYPEID, PROCESSNAME, DESCRIPTION) VALUES
     (1, 3, 'USP_SCH_SAMPLE_PROCEDURE', 'Sample procedure: adds a row (name, value) to SCHEDULER_SAMPLE'),
     (2, 4, '\bin\true', 'A program that succeeds'),
-    (3, 4, '\bin\false', 'A program that fails');
+    (3, 4, '\bin\false', 'A program that fails'),
+    (4, 6, 'AgentExport', 'An integration that the outside Integration Manager runner carries out');
 
 INSERT INTO SCHEDULER_PROCESSPARAM (PARAMID, PROCESSID, PARAMNAME, PARAMTYPE, PARAMSEQUENCE) VALUES
     (1, 1, 'aName', 'STRING', 1),
