@@ -577,7 +577,6 @@ namespace PELTANIX.ZALSALOR.Scheduler.Data
                         // started for the next sheet.
                         sheetColumnWidths.Add(sheetName, columnNamesWidth);
                         columnNamesWidth = new int[displayedTableFieldsCount];
-                        document.Close();
                     }
 
                     // With no rows, a header-only sheet is still produced, so the file always has
@@ -665,6 +664,7 @@ namespace PELTANIX.ZALSALOR.Scheduler.Data
                     workbookPart.DeletePart(templateWorksheetPart);
 
                     workbookPart.Workbook.Sheets.RemoveChild(wspSheet);
+                    document.Close();
                 }
 
                 #region Setting Dynamic Column Widths
@@ -766,9 +766,8 @@ namespace PELTANIX.ZALSALOR.Scheduler.Data
                         sheet.Id.Value = newSheetId;
 
                         part.DeletePart(originalSheetPart);
-
-                        excelDoc.Close();
                     }
+                    excelDoc.Close();
                 }
 
                 #endregion

@@ -1,22 +1,39 @@
 // Stands in for the Tracking web service of the wider product (TrackingService.asmx), a server that can't be had
-// here. It derives from SoapHttpClientProtocol so that the caller's Url, Credentials, PreAuthenticate and Timeout
-// settings apply as to the real proxy, and does the service's work in-process against the scheduler's database (the
+// here. It has the members of the service's proxy that the callers set (Url, Credentials, PreAuthenticate, Timeout)
+// but not the proxy's base class SoapHttpClientProtocol: under Mono, constructing one switches the process to
+// System.Web's configuration system, which outside the program's own executable (in a test host) no longer finds the
+// application's settings. It does the service's work in-process against the scheduler's database (the
 // connectionStrings entry that the DefaultConnectionString setting names).
 using System;
 using System.Configuration;
 using System.Data;
 using System.Data.Common;
+using System.Net;
 using System.Text.RegularExpressions;
-using System.Web.Services.Protocols;
 using System.Xml;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 
 namespace PELTANIX.ZALSALOR.Scheduler.Data.Service.Tracking
 {
-    [System.Web.Services.WebServiceBindingAttribute(Name = "TrackingServiceSoap", Namespace = "http://www.schedulingvendor.example/")]
-    public partial class TrackingService : SoapHttpClientProtocol
+    public partial class TrackingService
     {
         private static readonly Regex TableName = new Regex(@"^[A-Za-z_][A-Za-z0-9_]*(\.[A-Za-z_][A-Za-z0-9_]*)?$");
+
+        public TrackingService()
+        {
+            Timeout = 100000;
+        }
+
+        public string Url { get; set; }
+
+        public ICredentials Credentials { get; set; }
+
+        public bool PreAuthenticate { get; set; }
+
+        /// <summary>
+        /// Milliseconds; -1 for no limit.
+        /// </summary>
+        public int Timeout { get; set; }
 
         private static Database SchedulerDatabase()
         {
@@ -52,31 +69,94 @@ namespace PELTANIX.ZALSALOR.Scheduler.Data.Service.Tracking
             return database.ExecuteDataSet(command);
         }
 
-        // TODO issue 5: the tracking source template (CATEGORYNAME, SUBCATEGORYNAME, CATEGORYTYPE, USERID,
-        // DISTRIBUTIONID, APPLICATIONNAME), once the tracking configuration schema exists.
+        // The templates of a tracking source and of tracking criteria: the callers fill their elements, found by local
+        // name (CommonData.GetConfiguredTrackingSource and ConfigureTrackingCriteria; ExportExcelXLSX sets the SP times).
+        private const string TrackingSourceTemplate =
+            "<TRACKINGSOURCE><CATEGORYNAME/><SUBCATEGORYNAME/><CATEGORYTYPE/><USERID/><DISTRIBUTIONID/><APPLICATIONNAME/></TRACKINGSOURCE>";
+
+        private const string TrackingCriteriaTemplate =
+            "<TRACKINGCRITERIA><CATEGORYID/><SUBCATEGORYID/><CATEGORYNAME/><SUBCATEGORYNAME/><CATEGORYTYPE/><STOREDPROCEDURENAME/>" +
+            "<WHEREQUERY/><SUBCATEGORYLAYOUTID/><APPLICATIONNAME/><USERID/><SPSTARTDATETIME/><SPENDDATETIME/></TRACKINGCRITERIA>";
+
+        /// <summary>
+        /// The tables of a subcategory's configuration, in the order USP_SCH_TRK_GET_TrackingData gives them.
+        /// </summary>
+        private static readonly string[] TrackingDataTables = { "CATEGORY", "SUBCATEGORY", "LAYOUT", "TABLEFIELD", "REPORT" };
+
         public XmlNode GetTrackingSource()
         {
-            throw new NotImplementedException("TODO issue 5: GetTrackingSource");
+            return Template(TrackingSourceTemplate);
         }
 
-        // TODO issue 5: the tracking criteria template (CATEGORYID, SUBCATEGORYID, CATEGORYNAME, SUBCATEGORYNAME,
-        // CATEGORYTYPE, STOREDPROCEDURENAME, WHEREQUERY, SUBCATEGORYLAYOUTID, APPLICATIONNAME, USERID).
         public XmlNode GetTrackingCriteria()
         {
-            throw new NotImplementedException("TODO issue 5: GetTrackingCriteria");
+            return Template(TrackingCriteriaTemplate);
         }
 
-        // TODO issue 5: tables CATEGORY, SUBCATEGORY, LAYOUT, TABLEFIELD and REPORT of the configured source.
+        /// <summary>
+        /// The configuration of the subcategory that the source names (CATEGORYNAME, SUBCATEGORYNAME, CATEGORYTYPE): tables
+        /// CATEGORY, SUBCATEGORY, LAYOUT, TABLEFIELD and REPORT.
+        /// </summary>
         public DataSet GetTrackingData(XmlNode trackingSource)
         {
-            throw new NotImplementedException("TODO issue 5: GetTrackingData");
+            Database database = SchedulerDatabase();
+            DbCommand command = database.GetStoredProcCommand("USP_SCH_TRK_GET_TrackingData");
+            command.CommandTimeout = 0;
+            database.AddInParameter(command, "@aCategoryName", DbType.String, Element(trackingSource, "CATEGORYNAME"));
+            database.AddInParameter(command, "@aSubCategoryName", DbType.String, Element(trackingSource, "SUBCATEGORYNAME"));
+            database.AddInParameter(command, "@aCategoryType", DbType.String, Element(trackingSource, "CATEGORYTYPE"));
+            DataSet trackingData = new DataSet("TRACKINGDATA");
+            database.LoadDataSet(command, trackingData, TrackingDataTables);
+            return trackingData;
         }
 
-        // TODO issue 5: the entity data from the procedure that the criteria name, at most recordCount rows, and the
-        // count of rows found.
+        /// <summary>
+        /// The entity data that the criteria select (USP_TRK_GET_TrackingEntityData runs the criteria's procedure with its
+        /// WHEREQUERY), at most recordCount rows of it (all when recordCount is not positive); recordCount returns the
+        /// number of rows found.
+        /// </summary>
         public DataSet GetTrackingEntityDataAndRecordCount(XmlNode trackingCriteria, ref int recordCount)
         {
-            throw new NotImplementedException("TODO issue 5: GetTrackingEntityDataAndRecordCount");
+            Database database = SchedulerDatabase();
+            DbCommand command = database.GetStoredProcCommand("USP_TRK_GET_TrackingEntityData");
+            command.CommandTimeout = 0;
+            database.AddInParameter(command, "@aXmlString", DbType.String, trackingCriteria.OuterXml);
+            DataTable entity = new DataTable("ENTITY");
+            int found = 0;
+            using (IDataReader reader = database.ExecuteReader(command))
+            {
+                for (int i = 0; i < reader.FieldCount; i++)
+                {
+                    entity.Columns.Add(reader.GetName(i), reader.GetFieldType(i));
+                }
+                object[] values = new object[reader.FieldCount];
+                while (reader.Read())
+                {
+                    if (recordCount <= 0 || found < recordCount)
+                    {
+                        reader.GetValues(values);
+                        entity.Rows.Add(values);
+                    }
+                    found++;
+                }
+            }
+            recordCount = found;
+            DataSet entityData = new DataSet("TRACKINGENTITYDATA");
+            entityData.Tables.Add(entity);
+            return entityData;
+        }
+
+        private static XmlNode Template(string xml)
+        {
+            XmlDocument document = new XmlDocument();
+            document.LoadXml(xml);
+            return document.DocumentElement;
+        }
+
+        private static string Element(XmlNode node, string localName)
+        {
+            XmlNode element = node.SelectSingleNode("//*[local-name()='" + localName + "']");
+            return element == null ? null : element.InnerText;
         }
     }
 }
