@@ -8,7 +8,7 @@
 # Usage: scripts/db.sh start|load|stop
 #   start  creates the data folder on first use, starts mariadbd in the background and waits until it answers
 #   load   drops and creates the database, creates the user if missing, then loads 003_PELTANIXZALSALORSchedulerData/db/
-#          schema.sql, procedures.sql, seed.sql and tracking.sql (if present), in that order
+#          schema.sql, procedures.sql, seed.sql, tracking.sql and reports.sql (the last two if present), in that order
 #   stop   shuts mariadbd down
 set -euo pipefail
 root="$(cd "$(dirname "$0")/.." && pwd)"
@@ -50,10 +50,10 @@ CREATE USER IF NOT EXISTS 'scheduler'@'localhost' IDENTIFIED BY 'scheduler';
 GRANT ALL ON $db.* TO 'scheduler'@'127.0.0.1';
 GRANT ALL ON $db.* TO 'scheduler'@'localhost';
 SQL
-    for f in schema.sql procedures.sql seed.sql tracking.sql; do
+    for f in schema.sql procedures.sql seed.sql tracking.sql reports.sql; do
       if [ -f "$sql/$f" ]; then
         client "$db" <"$sql/$f" || { echo "loading $f failed" >&2; exit 1; }
-      elif [ "$f" != tracking.sql ]; then
+      elif [ "$f" != tracking.sql ] && [ "$f" != reports.sql ]; then
         echo "missing $sql/$f" >&2; exit 1
       fi
     done
