@@ -23,12 +23,11 @@ namespace PELTANIX.ZALSALOR.Scheduler.Data
         /// </summary>
         public void SendToFTP(string aFileName, JobStepsType aStepDetails)
         {
-            XmlDocument destination = new XmlDocument();
-            destination.LoadXml(aStepDetails.Source);
+            XmlDocument destination = DestinationXml.Load(aStepDetails.Source);
 
-            string server = ReadSetting(destination, "FTPServer");
+            string server = DestinationXml.Value(destination, "FTPServer");
             if (server.Length == 0)
-                server = ReadSetting(destination, "Host");
+                server = DestinationXml.Value(destination, "Host");
             if (server.Length == 0)
                 throw new ArgumentException("The step's FTP destination names no FTPServer.");
 
@@ -36,10 +35,10 @@ namespace PELTANIX.ZALSALOR.Scheduler.Data
             ftpFile.Name = Path.GetFileName(aFileName);
 
             UriBuilder address = server.StartsWith("ftp://", StringComparison.OrdinalIgnoreCase) ? new UriBuilder(server) : new UriBuilder("ftp", server);
-            string port = ReadSetting(destination, "Port");
+            string port = DestinationXml.Value(destination, "Port");
             if (port.Length > 0)
                 address.Port = Convert.ToInt32(port);
-            string folder = ReadSetting(destination, "FolderPath").Replace("\\", "/").Trim('/');
+            string folder = DestinationXml.Value(destination, "FolderPath").Replace("\\", "/").Trim('/');
             address.Path = (folder.Length > 0 ? folder + "/" : string.Empty) + ftpFile.Name;
 
             FtpWebRequest request = (FtpWebRequest)WebRequest.Create(address.Uri);
@@ -47,9 +46,9 @@ namespace PELTANIX.ZALSALOR.Scheduler.Data
             request.UseBinary = true;
             request.UsePassive = true;
             request.KeepAlive = false;
-            string userName = ReadSetting(destination, "UserName");
+            string userName = DestinationXml.Value(destination, "UserName");
             if (userName.Length > 0)
-                request.Credentials = new NetworkCredential(userName, ReadSetting(destination, "Password"));
+                request.Credentials = new NetworkCredential(userName, DestinationXml.Value(destination, "Password"));
 
             byte[] content = File.ReadAllBytes(aFileName);
             request.ContentLength = content.Length;
@@ -61,19 +60,6 @@ namespace PELTANIX.ZALSALOR.Scheduler.Data
             using (FtpWebResponse response = (FtpWebResponse)request.GetResponse())
             {
             }
-        }
-
-        /// <summary>
-        /// The text of the first element of that name, without regard to case, or string.Empty.
-        /// </summary>
-        private static string ReadSetting(XmlDocument destination, string name)
-        {
-            foreach (XmlNode node in destination.GetElementsByTagName("*"))
-            {
-                if (string.Equals(node.LocalName, name, StringComparison.OrdinalIgnoreCase))
-                    return node.InnerText.Trim();
-            }
-            return string.Empty;
         }
     }
 }

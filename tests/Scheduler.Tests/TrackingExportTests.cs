@@ -165,7 +165,7 @@ namespace Scheduler.Tests
         /// <summary>
         /// A Tracking step of "Job Runs" that writes its output format to the folder (a Disk destination).
         /// </summary>
-        private static JobStepsType TrackingStep(string name, int sequence, int outputFormatId, string folder)
+        internal static JobStepsType TrackingStep(string name, int sequence, int outputFormatId, string folder)
         {
             return new JobStepsType
             {
@@ -187,7 +187,7 @@ namespace Scheduler.Tests
         /// <summary>
         /// A step's parameter values as the screens give them: each is { table field id, value, operator }.
         /// </summary>
-        private static DataSet Parameters(params string[][] values)
+        internal static DataSet Parameters(params string[][] values)
         {
             DataTable parameters = new DataTable("PARAMVALUE");
             foreach (string column in new[] { "ParamId", "ParamName", "ParamValue", "Operator", "IsSortby", "ParamType" })
