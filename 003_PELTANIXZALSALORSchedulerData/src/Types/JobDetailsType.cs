@@ -15,7 +15,7 @@ namespace PELTANIX.ZALSALOR.Scheduler.Types
         public string EmailId { get; set; }
 
         /// <summary>
-        /// Three Y/N flags: mail on success, on failure, on completion.
+        /// Three flags, '1' or '0' (PrepareMail): mail when the run failed, when it succeeded, when the job is completed.
         /// </summary>
         public string WhenToSendEmail { get; set; }
         public int IsScheduled { get; set; }
