@@ -29,9 +29,10 @@ namespace Scheduler.Tests
             long mailedId = scheduler.SaveJobDetails(mailed, string.Empty);
             long silentId = scheduler.SaveJobDetails(silent, string.Empty);
 
-            ServiceTests.RunServiceUntilRun(mailedId, silentId);
+            string subject = "Execution Result of job  " + mailed.JobName;
+            ServiceTests.RunServiceUntil(() => SchedulerDb.MailsWith(subject).Length == 2 && ServiceTests.HistoryCount(silentId) > 0);
 
-            string[] mails = SchedulerDb.MailsWith("Execution Result of job  " + mailed.JobName);
+            string[] mails = SchedulerDb.MailsWith(subject);
             Assert.Equal(2, mails.Length);
             Assert.Contains(mails, m => m.Contains("X-Envelope-To: <ops@localhost>") && m.Contains("Execution Successful"));
             Assert.Contains(mails, m => m.Contains("X-Envelope-To: <audit@localhost>"));

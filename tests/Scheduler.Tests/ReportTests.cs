@@ -58,7 +58,7 @@ namespace Scheduler.Tests
             long jobId = scheduler.SaveJobDetails(job, string.Empty);
 
             // The report form is loaded from the folder of the running program: the service's.
-            ServiceTests.RunServiceUntilRun(jobId);
+            ServiceTests.RunServiceUntil(() => SchedulerDb.MailsWith(subject).Length > 0);
 
             string mail = Assert.Single(SchedulerDb.MailsWith(subject));
             Assert.Contains("X-Envelope-To: <reports@localhost>", mail);

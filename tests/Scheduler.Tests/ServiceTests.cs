@@ -1,7 +1,6 @@
 using System;
 using System.Diagnostics;
 using System.IO;
-using System.Linq;
 using System.Threading;
 using PELTANIX.ZALSALOR.Scheduler.Data;
 using PELTANIX.ZALSALOR.Scheduler.Types;
@@ -20,9 +19,9 @@ namespace Scheduler.Tests
         }
 
         /// <summary>
-        /// Starts the service as its start command does, until every job has a finished run.
+        /// Starts the service as its start command does, until what it is waited for is done (a minute at most).
         /// </summary>
-        internal static void RunServiceUntilRun(params long[] jobIds)
+        internal static void RunServiceUntil(Func<bool> done)
         {
             ProcessStartInfo start = new ProcessStartInfo("mono", "PELTANIX.ZALSALOR.Scheduler.Service.exe")
             {
@@ -35,7 +34,7 @@ namespace Scheduler.Tests
                 try
                 {
                     DateTime limit = DateTime.Now.AddSeconds(60);
-                    while (jobIds.Any(id => HistoryCount(id) == 0) && DateTime.Now < limit)
+                    while (!done() && DateTime.Now < limit)
                     {
                         Thread.Sleep(500);
                     }
@@ -55,7 +54,7 @@ namespace Scheduler.Tests
                 SchedulerDb.Step("insert sample", SchedulerDb.ProcedureType, 1, 1, SchedulerDb.QuitJob, name, "by service"));
             long jobId = new SchedulerData().SaveJobDetails(job, string.Empty);
 
-            RunServiceUntilRun(jobId);
+            RunServiceUntil(() => HistoryCount(jobId) > 0);
 
             Assert.Equal(1, HistoryCount(jobId));
             Assert.Equal(1, SchedulerDb.Query("SELECT * FROM SCHEDULER_SAMPLE WHERE SAMPLENAME = @p0", name.ToUpper()).Rows.Count);
