@@ -48,5 +48,20 @@ namespace Scheduler.Tests
             Assert.Equal(2, Convert.ToInt32(step["STATUSID"]));
             Assert.Equal(2, Convert.ToInt32(SchedulerDb.Query("SELECT LASTSTATUSID FROM SCHEDULER_JOB WHERE JOBID = @p0", jobId).Rows[0][0]));
         }
+
+        [Fact]
+        public void RunJob_FailingStepWhoseActionIsNextStep_RunsTheNextStep_AndTheJobStillFails()
+        {
+            string name = "after-" + Guid.NewGuid().ToString("N");
+            JobDetailsType job = SchedulerDb.Job("next", DateTime.Now.AddDays(1),
+                SchedulerDb.Step("run false", SchedulerDb.ExecutableType, 3, 1, SchedulerDb.NextStep),
+                SchedulerDb.Step("insert sample", SchedulerDb.ProcedureType, 1, 2, SchedulerDb.QuitJob, name, "still"));
+            long jobId = scheduler.SaveJobDetails(job, string.Empty);
+
+            Assert.StartsWith("2,", scheduler.RunJob(jobId));
+
+            Assert.Equal(1, SchedulerDb.Query("SELECT * FROM SCHEDULER_SAMPLE WHERE SAMPLENAME = @p0", name.ToUpper()).Rows.Count);
+            Assert.Equal(new[] { 2, 1 }, Array.ConvertAll(scheduler.GetJobHistory(jobId).Tables["Steps"].Select(), r => Convert.ToInt32(r["STATUSID"])));
+        }
     }
 }
