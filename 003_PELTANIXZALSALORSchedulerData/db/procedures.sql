@@ -584,8 +584,9 @@ BEGIN
 END //
 
 -- Searchable lists of report parameters (CSSIGRREPORTPARAMS.SEARCH*), keyed by the parameter id: [0] value, [1] text.
--- The items whose text starts with aSearchString.
-CREATE PROCEDURE USP_SCH_GetSearchbleComboItems(aTableFieldID BIGINT, aSearchString VARCHAR(4000))
+-- USP_SCH_SearchableList runs a list's query with the condition aWhere ('TEXT': the text starts with aArg, 'VALUE':
+-- the value is aArg, else no row) on its text or value field; a parameter with no list gives no row.
+CREATE PROCEDURE USP_SCH_SearchableList(aTableFieldID BIGINT, aWhere VARCHAR(10), aArg VARCHAR(4000))
 BEGIN
     DECLARE vTable, vValue, vText VARCHAR(255);
     SELECT SEARCHTABLENAME, SEARCHVALUEFIELD, SEARCHTEXTFIELD INTO vTable, vValue, vText
@@ -593,45 +594,33 @@ BEGIN
     IF vTable IS NULL THEN
         SELECT PARAMID, PARAMNAME FROM CSSIGRREPORTPARAMS WHERE 1 = 0;
     ELSE
-        SET @sch_search_sql = CONCAT('SELECT ', vValue, ', ', vText, ' FROM ', vTable, ' WHERE ', vText, ' LIKE ? ORDER BY ', vText);
-        SET @sch_search_arg = CONCAT(COALESCE(aSearchString, ''), '%');
+        SET @sch_search_sql = CONCAT('SELECT ', vValue, ', ', vText, ' FROM ', vTable, ' WHERE ',
+                                     CASE aWhere WHEN 'TEXT' THEN CONCAT(vText, ' LIKE ? ORDER BY ', vText)
+                                                 WHEN 'VALUE' THEN CONCAT(vValue, ' = ?')
+                                                 ELSE '? IS NULL AND 1 = 0' END);
+        SET @sch_search_arg = aArg;
         PREPARE sch_search FROM @sch_search_sql;
         EXECUTE sch_search USING @sch_search_arg;
         DEALLOCATE PREPARE sch_search;
     END IF;
+END //
+
+-- The items whose text starts with aSearchString.
+CREATE PROCEDURE USP_SCH_GetSearchbleComboItems(aTableFieldID BIGINT, aSearchString VARCHAR(4000))
+BEGIN
+    CALL USP_SCH_SearchableList(aTableFieldID, 'TEXT', CONCAT(COALESCE(aSearchString, ''), '%'));
 END //
 
 -- The item of a searchable list whose value is aValue.
 CREATE PROCEDURE USP_SCH_SetSearchableCombo(aTableFieldID BIGINT, aValue VARCHAR(4000))
 BEGIN
-    DECLARE vTable, vValue, vText VARCHAR(255);
-    SELECT SEARCHTABLENAME, SEARCHVALUEFIELD, SEARCHTEXTFIELD INTO vTable, vValue, vText
-      FROM CSSIGRREPORTPARAMS WHERE PARAMID = aTableFieldID AND SEARCHTABLENAME IS NOT NULL;
-    IF vTable IS NULL THEN
-        SELECT PARAMID, PARAMNAME FROM CSSIGRREPORTPARAMS WHERE 1 = 0;
-    ELSE
-        SET @sch_search_sql = CONCAT('SELECT ', vValue, ', ', vText, ' FROM ', vTable, ' WHERE ', vValue, ' = ?');
-        SET @sch_search_arg = aValue;
-        PREPARE sch_search FROM @sch_search_sql;
-        EXECUTE sch_search USING @sch_search_arg;
-        DEALLOCATE PREPARE sch_search;
-    END IF;
+    CALL USP_SCH_SearchableList(aTableFieldID, 'VALUE', aValue);
 END //
 
 -- The columns of a searchable list, without rows.
 CREATE PROCEDURE USP_SCH_GetSearchFieldStruct(aTableFieldID BIGINT)
 BEGIN
-    DECLARE vTable, vValue, vText VARCHAR(255);
-    SELECT SEARCHTABLENAME, SEARCHVALUEFIELD, SEARCHTEXTFIELD INTO vTable, vValue, vText
-      FROM CSSIGRREPORTPARAMS WHERE PARAMID = aTableFieldID AND SEARCHTABLENAME IS NOT NULL;
-    IF vTable IS NULL THEN
-        SELECT PARAMID, PARAMNAME FROM CSSIGRREPORTPARAMS WHERE 1 = 0;
-    ELSE
-        SET @sch_search_sql = CONCAT('SELECT ', vValue, ', ', vText, ' FROM ', vTable, ' WHERE 1 = 0');
-        PREPARE sch_search FROM @sch_search_sql;
-        EXECUTE sch_search;
-        DEALLOCATE PREPARE sch_search;
-    END IF;
+    CALL USP_SCH_SearchableList(aTableFieldID, 'NONE', NULL);
 END //
 
 -- ---------------------------------------------------------------------------------------------------------------
