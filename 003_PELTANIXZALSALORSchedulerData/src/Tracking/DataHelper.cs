@@ -17,23 +17,12 @@ namespace PELTANIX.Windows.Tracking.Data
         {
             DataTable distinctTable = new DataTable(sourceTable.TableName);
             distinctTable.Columns.Add(fieldName, sourceTable.Columns[fieldName].DataType);
-            List<object> seen = new List<object>();
+            HashSet<object> seen = new HashSet<object>();
             foreach (DataRow row in sourceTable.Select(filter, sort))
             {
-                object value = row[fieldName];
-                bool found = false;
-                foreach (object kept in seen)
+                if (seen.Add(row[fieldName]))
                 {
-                    if (object.Equals(kept, value))
-                    {
-                        found = true;
-                        break;
-                    }
-                }
-                if (!found)
-                {
-                    seen.Add(value);
-                    distinctTable.Rows.Add(value);
+                    distinctTable.Rows.Add(row[fieldName]);
                 }
             }
             return distinctTable;
