@@ -1,20 +1,18 @@
 // Stands in for Crystal Reports' runtime (CrystalDecisions.CrystalReports.Engine and CrystalDecisions.Shared), a
 // report renderer that can't be had here, with only what ExportPrintReports.ExportReports calls. A .rpt file's
 // layout can't be read without that runtime, so a loaded report has no subreports and no parameter fields of its
-// own; Export writes a plain text rendering of the report's name, values and data rows to the export file.
+// own, and it can be neither exported nor printed. ExportReports is called by nothing.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using System.IO;
-using System.Text;
 using CrystalDecisions.Shared;
 
 namespace CrystalDecisions.CrystalReports.Engine
 {
     public class ReportDocument
     {
-        private DataTable dataSource;
         private readonly Subreports subreports = new Subreports();
         private readonly ParameterFields parameterFields = new ParameterFields();
         private readonly ExportOptions exportOptions = new ExportOptions();
@@ -53,44 +51,15 @@ namespace CrystalDecisions.CrystalReports.Engine
 
         public void SetDataSource(DataTable dataTable)
         {
-            dataSource = dataTable;
         }
 
         public void Refresh()
         {
         }
 
-        /// <summary>
-        /// Writes the report as text to the DiskFileDestinationOptions' file.
-        /// </summary>
         public void Export()
         {
-            DiskFileDestinationOptions destination = exportOptions.DestinationOptions as DiskFileDestinationOptions;
-            if (exportOptions.ExportDestinationType != ExportDestinationType.DiskFile || destination == null)
-            {
-                throw new InvalidOperationException("Only an export to a disk file can be done.");
-            }
-            StringBuilder text = new StringBuilder();
-            text.AppendLine("Report: " + Name);
-            text.AppendLine("Format: " + exportOptions.ExportFormatType);
-            foreach (ParameterField field in parameterFields)
-            {
-                text.AppendLine("Parameter " + field.Name + " = " + string.Join(", ", field.CurrentValues.Values));
-            }
-            if (dataSource != null)
-            {
-                List<string> names = new List<string>();
-                foreach (DataColumn column in dataSource.Columns)
-                {
-                    names.Add(column.ColumnName);
-                }
-                text.AppendLine(string.Join("\t", names));
-                foreach (DataRow row in dataSource.Rows)
-                {
-                    text.AppendLine(string.Join("\t", row.ItemArray));
-                }
-            }
-            File.WriteAllText(destination.DiskFileName, text.ToString());
+            throw new NotSupportedException("No report renderer can be had here (report '" + Name + "').");
         }
 
         public void PrintToPrinter(int nCopies, bool collated, int startPageN, int endPageN)
@@ -143,11 +112,8 @@ namespace CrystalDecisions.Shared
 
     public class ParameterValues
     {
-        internal readonly List<object> Values = new List<object>();
-
         public void AddValue(object value)
         {
-            Values.Add(value);
         }
     }
 

@@ -3,7 +3,6 @@
 // TRK_REPORTSETTINGS of 003_PELTANIXZALSALORSchedulerData/db/reports.sql (the report server's URL and folder, one row a
 // distribution).
 using System;
-using System.Collections.Generic;
 using System.Data;
 using System.Data.Common;
 using System.Xml;
@@ -58,63 +57,16 @@ namespace PELTANIX.ZALSALOR.Scheduler.Data.Service.Tracking
             return Template(ReportParameterTemplate);
         }
 
-        /// <summary>
-        /// Runs the report's PREPROCESSPROCEDURE (see ReportCommand); true when it ran, so that the report goes on.
-        /// </summary>
+        // PreProcessReport and GetReportData are called only by ExportPrintReports.LoadReport, which nothing calls; what
+        // the real service does in them can't be read from any caller.
         public bool PreProcessReport(XmlNode reportSettings)
         {
-            Database database = SchedulerDatabase();
-            database.ExecuteNonQuery(ReportCommand(database, reportSettings, "PREPROCESSPROCEDURE"));
-            return true;
+            throw new NotSupportedException("The report preprocess of the Tracking service is not part of this stand-in.");
         }
 
-        /// <summary>
-        /// The result sets of the report's REPORTPROCEDURE (see ReportCommand), as the tables that REPORTDBTABLES names
-        /// (separated by commas; one table REPORT when it names none).
-        /// </summary>
         public DataSet GetReportData(XmlNode reportSettings)
         {
-            Database database = SchedulerDatabase();
-            DbCommand command = ReportCommand(database, reportSettings, "REPORTPROCEDURE");
-            List<string> tables = new List<string>();
-            foreach (string table in (Element(reportSettings, "REPORTDBTABLES") ?? string.Empty).Split(','))
-            {
-                if (table.Trim().Length > 0)
-                {
-                    tables.Add(table.Trim());
-                }
-            }
-            if (tables.Count == 0)
-            {
-                tables.Add("REPORT");
-            }
-            DataSet reportData = new DataSet("REPORTDATA");
-            database.LoadDataSet(command, reportData, tables.ToArray());
-            return reportData;
-        }
-
-        /// <summary>
-        /// The command of a settings element that holds a stored procedure's name or a query (the layout's procedure or
-        /// query, as ExportPrintReports fills it): each parameter of the PARAMETERLIST goes in as @PARAMETERNAME with its
-        /// VALUE (the first, for a name given twice, as the two ends of a date range are).
-        /// </summary>
-        private static DbCommand ReportCommand(Database database, XmlNode reportSettings, string elementName)
-        {
-            string text = (Element(reportSettings, elementName) ?? string.Empty).Trim();
-            DbCommand command = text.IndexOfAny(new[] { ' ', '\t', '\r', '\n' }) < 0 ? database.GetStoredProcCommand(text) : database.GetSqlStringCommand(text);
-            command.CommandTimeout = 0;
-            List<string> names = new List<string>();
-            foreach (XmlNode parameter in reportSettings.SelectNodes("//*[local-name()='PARAMETERLIST']/*[local-name()='PARAMETER']"))
-            {
-                XmlNode name = parameter.SelectSingleNode("*[local-name()='PARAMETERNAME']");
-                XmlNode value = parameter.SelectSingleNode("*[local-name()='VALUE']");
-                if (name != null && name.InnerText.Trim().Length > 0 && !names.Contains(name.InnerText.Trim().ToUpperInvariant()))
-                {
-                    names.Add(name.InnerText.Trim().ToUpperInvariant());
-                    database.AddInParameter(command, "@" + name.InnerText.Trim(), DbType.String, value == null ? null : value.InnerText);
-                }
-            }
-            return command;
+            throw new NotSupportedException("The report data of the Tracking service is not part of this stand-in.");
         }
     }
 }

@@ -29,7 +29,7 @@ namespace Scheduler.Tests
             JobStepsType step = ReportStep("ssrs report", SchedulerDb.SsrsType, DiskDestination,
                                            "<Disk><PathName>" + SecurityElement.Escape(folder) + "</PathName></Disk>");
             JobDetailsType job = SchedulerDb.Job("ssrs", DateTime.Now.AddDays(1), step);
-            step.Parameters = TrackingExportTests.Parameters(new[] { JobNameField.ToString(), job.JobName, null },
+            step.Parameters = SchedulerDb.Parameters(new[] { JobNameField.ToString(), job.JobName, null },
                 new[] { RunDateField.ToString(), "<DateRange><FromDate>01/01/2020</FromDate><ToDate>01/31/2020</ToDate></DateRange>", "BETWEEN" });
             long jobId = scheduler.SaveJobDetails(job, string.Empty);
 
@@ -54,7 +54,7 @@ namespace Scheduler.Tests
             JobStepsType step = ReportStep("crystal report", SchedulerDb.CrystalType, EmailDestination,
                                            "<Email><EmailTo>reports@localhost</EmailTo><EmailSubject>" + subject + "</EmailSubject><EmailBody>The job runs.</EmailBody></Email>");
             JobDetailsType job = SchedulerDb.Job("crystal", DateTime.Now.AddSeconds(20), step);
-            step.Parameters = TrackingExportTests.Parameters(new[] { JobNameField.ToString(), job.JobName, null });
+            step.Parameters = SchedulerDb.Parameters(new[] { JobNameField.ToString(), job.JobName, null });
             long jobId = scheduler.SaveJobDetails(job, string.Empty);
 
             // The report form is loaded from the folder of the running program: the service's.

@@ -79,24 +79,31 @@ namespace Scheduler.Tests
         }
 
         /// <summary>
+        /// A step's parameter values as the screens give them: each is { parameter or table field id, value, operator }.
+        /// </summary>
+        public static DataSet Parameters(params string[][] values)
+        {
+            DataTable parameters = new DataTable("PARAMVALUE");
+            foreach (string column in new[] { "ParamId", "ParamName", "ParamValue", "Operator", "IsSortby", "ParamType" })
+            {
+                parameters.Columns.Add(column);
+            }
+            foreach (string[] value in values)
+            {
+                parameters.Rows.Add(value[0], null, value[1], value[2], null, null);
+            }
+            DataSet dataSet = new DataSet();
+            dataSet.Tables.Add(parameters);
+            return dataSet;
+        }
+
+        /// <summary>
         /// A Procedure or Executable step of a seeded process, with its parameter values in process order.
         /// </summary>
         public static JobStepsType Step(string name, int processTypeId, long processId, int sequence, int onFailure, params string[] values)
         {
-            DataTable parameters = new DataTable("PARAMVALUE");
-            parameters.Columns.Add("ParamId");
-            parameters.Columns.Add("ParamName");
-            parameters.Columns.Add("ParamValue");
-            parameters.Columns.Add("Operator");
-            parameters.Columns.Add("IsSortby");
-            parameters.Columns.Add("ParamType");
             DataTable processParameters = Query("SELECT PARAMID FROM SCHEDULER_PROCESSPARAM WHERE PROCESSID = @p0 ORDER BY PARAMID", processId);
-            for (int i = 0; i < values.Length; i++)
-            {
-                parameters.Rows.Add(processParameters.Rows[i][0], null, values[i], null, null, null);
-            }
-            DataSet dataSet = new DataSet();
-            dataSet.Tables.Add(parameters);
+            DataSet dataSet = Parameters(values.Select((value, i) => new[] { Convert.ToString(processParameters.Rows[i][0]), value, null }).ToArray());
             return new JobStepsType
             {
                 StepName = name,

@@ -49,7 +49,7 @@ namespace Scheduler.Tests
             string folder = NewFolder();
             JobStepsType step = TrackingStep("export " + format, 1, formatId, folder);
             JobDetailsType job = SchedulerDb.Job("trk-" + format.ToLower(), DateTime.Now.AddDays(1), step);
-            step.Parameters = Parameters(new[] { JobNameField.ToString(), job.JobName, null });
+            step.Parameters = SchedulerDb.Parameters(new[] { JobNameField.ToString(), job.JobName, null });
             long jobId = scheduler.SaveJobDetails(job, string.Empty);
             AddRun(jobId, "01152020", "Job Executed Successfully");
 
@@ -81,8 +81,8 @@ namespace Scheduler.Tests
             string[] name = { JobNameField.ToString(), job.JobName, null };
             string range = string.Format("<DateRange><FromDate>{0:MM/dd/yyyy}</FromDate><ToDate>{1:MM/dd/yyyy}</ToDate></DateRange>",
                                          DateTime.Today.AddDays(-1), DateTime.Today.AddDays(1));
-            first.Parameters = Parameters(name);
-            second.Parameters = Parameters(name, new[] { RunDateField.ToString(), range, "BETWEEN" });
+            first.Parameters = SchedulerDb.Parameters(name);
+            second.Parameters = SchedulerDb.Parameters(name, new[] { RunDateField.ToString(), range, "BETWEEN" });
             long jobId = scheduler.SaveJobDetails(job, string.Empty);
             AddRun(jobId, "01152020", "Job Executed Successfully");
 
@@ -180,27 +180,8 @@ namespace Scheduler.Tests
                 OutPutFormat = outputFormatId,
                 Destination = DiskDestination,
                 Source = "<Disk><PathName>" + SecurityElement.Escape(folder) + "</PathName></Disk>",
-                Parameters = Parameters()
+                Parameters = SchedulerDb.Parameters()
             };
-        }
-
-        /// <summary>
-        /// A step's parameter values as the screens give them: each is { table field id, value, operator }.
-        /// </summary>
-        internal static DataSet Parameters(params string[][] values)
-        {
-            DataTable parameters = new DataTable("PARAMVALUE");
-            foreach (string column in new[] { "ParamId", "ParamName", "ParamValue", "Operator", "IsSortby", "ParamType" })
-            {
-                parameters.Columns.Add(column);
-            }
-            foreach (string[] value in values)
-            {
-                parameters.Rows.Add(value[0], null, value[1], value[2], null, null);
-            }
-            DataSet dataSet = new DataSet();
-            dataSet.Tables.Add(parameters);
-            return dataSet;
         }
 
         /// <summary>
