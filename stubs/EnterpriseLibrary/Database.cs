@@ -1,9 +1,12 @@
 // Stands in for Microsoft.Practices.EnterpriseLibrary.Data.Database, the Enterprise Library Data Access Block's
 // database (not served as a package), with the members the scheduler calls. The work is done by the ADO.NET
 // provider that the connection string entry names. On SQL Server's provider commands go as they are. On any other
-// provider (MySqlConnector for MariaDB) two things of SQL Server are done the way that server does them:
+// provider (MySqlConnector for MariaDB) some things of SQL Server are done the way that server does them:
 // a stored procedure parameter that the caller did not add goes as NULL (SQL Server would take the procedure's
 // default), and a text command that is only a procedure name with literal arguments (NAME 'a',1) goes as CALL NAME('a',1).
+// In text commands, outside string literals, two SQL Server functions go in MariaDB's form: isnull(a, b) with two
+// arguments as IFNULL(a, b), and convert(varchar, getdate(), 101) as DATE_FORMAT(NOW(), '%m/%d/%Y'), with
+// getdate()+N or getdate()-N (N whole days) as NOW() + INTERVAL N DAY or NOW() - INTERVAL N DAY.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -35,6 +38,17 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
             "SELECT", "CALL", "DO", "KILL", "HELP", "COMMIT", "ROLLBACK", "BEGIN", "SHUTDOWN", "SET", "SHOW", "USE",
             "EXECUTE", "DEALLOCATE", "FLUSH", "RESET", "UNLOCK"
         };
+
+        private const string FunctionArgument = @"(?:'(?:[^']|'')*'|\([^()']*\)|[^(),'])+";
+
+        /// <summary>
+        /// A string literal, left as it is, or one of the SQL Server function calls that MariaDB has in another form.
+        /// </summary>
+        private static readonly Regex SqlServerFunction = new Regex(
+            @"'(?:[^']|'')*'" +
+            @"|\b(?<isnull>isnull)(?=\s*\(\s*" + FunctionArgument + @"\s*,\s*" + FunctionArgument + @"\s*\))" +
+            @"|\b(?<convert>convert\s*\(\s*varchar\s*,\s*getdate\s*\(\s*\)\s*(?:(?<sign>[-+])\s*(?<days>[0-9]+)\s*)?,\s*101\s*\))",
+            RegexOptions.IgnoreCase);
 
         private readonly string connectionString;
         private readonly string providerName;
@@ -223,7 +237,7 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
             }
             else if (command.CommandType == CommandType.Text)
             {
-                command.CommandText = RewriteBareProcedureCall(command.CommandText);
+                command.CommandText = RewriteSqlServerFunctions(RewriteBareProcedureCall(command.CommandText));
             }
         }
 
@@ -303,6 +317,34 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
                 return commandText;
             }
             return "CALL " + match.Groups["name"].Value + "(" + match.Groups["args"].Value + ")";
+        }
+
+        /// <summary>
+        /// isnull(a, b) becomes IFNULL(a, b) and convert(varchar, getdate()-1, 101) DATE_FORMAT(NOW() - INTERVAL 1 DAY, '%m/%d/%Y').
+        /// </summary>
+        private static string RewriteSqlServerFunctions(string commandText)
+        {
+            if (commandText == null)
+            {
+                return commandText;
+            }
+            return SqlServerFunction.Replace(commandText, match =>
+            {
+                if (match.Groups["isnull"].Success)
+                {
+                    return "IFNULL";
+                }
+                if (match.Groups["convert"].Success)
+                {
+                    string date = "NOW()";
+                    if (match.Groups["days"].Success)
+                    {
+                        date += " " + match.Groups["sign"].Value + " INTERVAL " + match.Groups["days"].Value + " DAY";
+                    }
+                    return "DATE_FORMAT(" + date + ", '%m/%d/%Y')";
+                }
+                return match.Value;
+            });
         }
 
         private static string NormalizeParameterName(string name)

@@ -29,6 +29,16 @@ namespace Scheduler.Tests
         }
 
         [Fact]
+        public void TrackingStepParameters_AreTheSubcategorysSearchFields_WithTheirOperators()
+        {
+            DataTable parameters = scheduler.GetReportParam("Tracking", 1);
+
+            Assert.Equal(new[] { "Job Name", "Run Date" }, Column(parameters, "SEENBYUSER"));
+            Assert.Equal(new[] { "1", "2" }, Column(parameters, "paramid"));
+            Assert.Equal(new[] { "1", "0" }, Column(parameters, "Operator"));
+        }
+
+        [Fact]
         public void ReportParameterLists_FillFromTheirQueries()
         {
             JobDetailsType job = SchedulerDb.Job("combo", DateTime.Now.AddDays(1));

@@ -63,5 +63,18 @@ namespace Scheduler.Tests
             Assert.Equal(1, SchedulerDb.Query("SELECT * FROM SCHEDULER_SAMPLE WHERE SAMPLENAME = @p0", name.ToUpper()).Rows.Count);
             Assert.Equal(new[] { 2, 1 }, Array.ConvertAll(scheduler.GetJobHistory(jobId).Tables["Steps"].Select(), r => Convert.ToInt32(r["STATUSID"])));
         }
+
+        [Fact]
+        public void RunJob_ProcedureParameterOfSystemDateLessADay_PassesYesterdaysDate()
+        {
+            string name = "date-" + Guid.NewGuid().ToString("N");
+            JobDetailsType job = SchedulerDb.Job("date", DateTime.Now.AddDays(1),
+                SchedulerDb.Step("insert date", SchedulerDb.ProcedureType, 1, 1, SchedulerDb.QuitJob, name, "SYSTEMDATE-1"));
+            long jobId = scheduler.SaveJobDetails(job, string.Empty);
+
+            Assert.StartsWith("1,", scheduler.RunJob(jobId));
+
+            Assert.Equal(DateTime.Now.AddDays(-1).ToString("MM/dd/yyyy"), SchedulerDb.Query("SELECT SAMPLEVALUE FROM SCHEDULER_SAMPLE WHERE SAMPLENAME = @p0", name.ToUpper()).Rows[0][0]);
+        }
     }
 }
