@@ -21,7 +21,9 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
             "SELECT PARAMETER_NAME FROM information_schema.PARAMETERS WHERE SPECIFIC_SCHEMA = COALESCE(@schemaName, DATABASE()) " +
             "AND SPECIFIC_NAME = @procedureName AND ROUTINE_TYPE = 'PROCEDURE' AND PARAMETER_MODE IS NOT NULL ORDER BY ORDINAL_POSITION";
 
-        private const string Literal = @"(?:'(?:[^']|'')*'|[-+]?[0-9]+(?:\.[0-9]+)?)";
+        private const string StringLiteral = @"'(?:[^']|'')*'";
+
+        private const string Literal = @"(?:" + StringLiteral + @"|[-+]?[0-9]+(?:\.[0-9]+)?)";
 
         /// <summary>
         /// A procedure name alone, or followed by literal arguments: USP_X 'a','b' or USP_Y 5,'N'.
@@ -39,13 +41,13 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
             "EXECUTE", "DEALLOCATE", "FLUSH", "RESET", "UNLOCK"
         };
 
-        private const string FunctionArgument = @"(?:'(?:[^']|'')*'|\([^()']*\)|[^(),'])+";
+        private const string FunctionArgument = @"(?:" + StringLiteral + @"|\([^()']*\)|[^(),'])+";
 
         /// <summary>
         /// A string literal, left as it is, or one of the SQL Server function calls that MariaDB has in another form.
         /// </summary>
         private static readonly Regex SqlServerFunction = new Regex(
-            @"'(?:[^']|'')*'" +
+            StringLiteral +
             @"|\b(?<isnull>isnull)(?=\s*\(\s*" + FunctionArgument + @"\s*,\s*" + FunctionArgument + @"\s*\))" +
             @"|\b(?<convert>convert\s*\(\s*varchar\s*,\s*getdate\s*\(\s*\)\s*(?:(?<sign>[-+])\s*(?<days>[0-9]+)\s*)?,\s*101\s*\))",
             RegexOptions.IgnoreCase);
