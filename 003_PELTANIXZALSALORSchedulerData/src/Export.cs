@@ -128,9 +128,9 @@ namespace PELTANIX.ZALSALOR.Scheduler.Data
                     // caller.
                     if (ConfigurationManager.AppSettings["DoNotSendExtractWhenNoData"] != null && Convert.ToString(ConfigurationManager.AppSettings["DoNotSendExtractWhenNoData"]).ToLower() == "1")
                     {
-                        // The reader is cast to SqlDataReader to use HasRows, so this check needs
-                        // a SQL Server reader.
-                        SqlDataReader dr = (SqlDataReader)dataReader;
+                        // The reader is cast to DbDataReader to use HasRows, which every
+                        // provider's reader has.
+                        System.Data.Common.DbDataReader dr = (System.Data.Common.DbDataReader)dataReader;
                         if (!dr.HasRows)
                         {
                             fileNameWithPath = "NO DATA";

@@ -25,7 +25,7 @@ namespace Scheduler.Tests
     public class TrackingExportTests
     {
         private const int SchedulerCategory = 1, JobRunsSubCategory = 1, DiskDestination = 4;
-        private const int JobNameField = 1, RunDateField = 2;
+        internal const int JobNameField = 1, RunDateField = 2;
         private static readonly string[] DisplayColumns = { "Run Id", "Job Name", "Run Date", "Start Time", "End Time", "Run Status", "Message" };
 
         private readonly SchedulerData scheduler = new SchedulerData();
