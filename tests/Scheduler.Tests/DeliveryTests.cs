@@ -92,7 +92,7 @@ namespace Scheduler.Tests
             ConfigurationManager.RefreshSection("appSettings");
             object system = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
             FieldInfo cached = system.GetType().GetField("cfg", BindingFlags.NonPublic | BindingFlags.Instance);
-            if (Type.GetType("Mono.Runtime") != null && cached != null)
+            if (cached != null)
             {
                 cached.SetValue(system, null);
             }
