@@ -28,6 +28,7 @@ namespace PELTANIX.ZALSALOR.Entities
         /// <value>
         /// The agent.
         /// </value>
+        [DataMember]
         public AgentBase Agent { get; set; }
 
         /// <summary>
