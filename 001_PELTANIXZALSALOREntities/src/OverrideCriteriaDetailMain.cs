@@ -17,7 +17,7 @@ namespace PELTANIX.ZALSALOR.Entities
         public int OverrideCriteriaDetailID { get; set; }
 
         [DataMember]
-        public int OverrideHierarchyID { get; set; }
+        public new int OverrideHierarchyID { get { return base.OverrideHierarchyID; } set { base.OverrideHierarchyID = value; } }
 
         /// <summary>
         /// The criteria fields travel as a list; it may arrive null when absent from the payload.
