@@ -18,12 +18,12 @@ namespace PELTANIX.ZALSALOR.Entities
 		public List<ApprovalTransaction> ApprovalTransactionList { get; set; }
 	}
 
-	[DataContract(Name = "ApprovalTransaction", Namespace = Constants.ZALSALOR_DATA_CONTRACT_NAMESPACE)]
+	[DataContract(Name = "WFBookmark", Namespace = Constants.ZALSALOR_DATA_CONTRACT_NAMESPACE)]
 	public class WFBookmark : WFBookmarkMain
 	{
 	}
 
-	[DataContract(Name = "ApprovalTransactions", Namespace = Constants.ZALSALOR_DATA_CONTRACT_NAMESPACE)]
+	[DataContract(Name = "WFBookmarks", Namespace = Constants.ZALSALOR_DATA_CONTRACT_NAMESPACE)]
 	public class WFBookmarks : Common.Entities.BaseEntity
 	{
 		[DataMember]
