@@ -5,10 +5,10 @@ using PELTANIX.ZALSALOR.Common.Entities;
 namespace PELTANIX.ZALSALOR.Entities
 {
     /// <summary>
-    /// This shares the contract name "Bonus Template Payment" with BonusTemplatePayment, and both
+    /// This has its own contract name, distinct from BonusTemplatePayment, and both
     /// are in the same namespace.
     /// </summary>
-    [DataContract(Namespace = "http://schemas.example", Name = "Bonus Template Payment")]
+    [DataContract(Namespace = "http://schemas.example", Name = "Bonus Template Include Exclude")]
     public class BonusTemplateIncludeExclude : BonusTemplateIncludeExcludeMain
     {
     }
