@@ -6,10 +6,10 @@ namespace PELTANIX.ZALSALOR.Entities
 {
     #region HierarchyPolicy
     /// <summary>
-    /// Serialized under the contract name "HierarchyPolicyList", so clients see this name on the
-    /// wire rather than the class name.
+    /// Serialized under the contract name "HierarchyPolicy", so clients see the class name on the
+    /// wire.
     /// </summary>
-    [DataContract(Name = "HierarchyPolicyList", Namespace = Constants.SERVICE_NM)]
+    [DataContract(Name = "HierarchyPolicy", Namespace = Constants.SERVICE_NM)]
     public class HierarchyPolicy : BaseEntity
     {
         /// <summary>
