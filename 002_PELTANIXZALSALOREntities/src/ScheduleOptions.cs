@@ -19,6 +19,7 @@ namespace PELTANIX.ZALSALOR.Entities
 	[DataContract(Name = "ScheduleOptionList", Namespace = Constants.ZALSALOR_DATA_CONTRACT_NAMESPACE)]
 	public class ScheduleOptions: BaseEntity
 	{
+		[DataMember]
 		public List<ScheduleOption> ScheduleOptionList { get; set; }
 	}
 }
