@@ -199,7 +199,7 @@ namespace PELTANIX.ZALSALOR.Entities
     /// <summary>
     /// StateProductClassLOAs class representing a list of State Product Class LOA
     /// </summary>
-    [DataContract(Name = "StateFeeDetails", Namespace = "http://www.contracts.example")]
+    [DataContract(Name = "StateProductClassLOAs", Namespace = "http://www.contracts.example")]
     public class StateProductClassLOAs: StateBase
     {
         /// <summary>
