@@ -17,6 +17,7 @@ namespace PELTANIX.ZALSALOR.Entities
 	[Custom("Tiers", "Tiers")]
 	public class Tiers : BaseEntity
 	{
+		[DataMember]
 		public List<Tier> TierList { get; set; }
 	}
 }
