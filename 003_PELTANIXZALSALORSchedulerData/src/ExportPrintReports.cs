@@ -79,6 +79,7 @@ namespace PELTANIX.ZALSALOR.Scheduler.Data
             string paramName = string.Empty;
             int subreportID = 0;
             CrystalDecisions.CrystalReports.Engine.Subreports rptSubreports;
+            ReportDocument report = null;
             try
             {
                 
@@ -125,7 +126,7 @@ namespace PELTANIX.ZALSALOR.Scheduler.Data
                 dtReportResults = GetReportResults(aJobStep.StepId);
 
                 strReportPath = strReportPath + @"\" + strReportName + ".rpt";
-                ReportDocument report = new ReportDocument();
+                report = new ReportDocument();
                 report.Load(strReportPath);
                 rptSubreports = report.Subreports;
                 report.SetDataSource(dtReportResults);
@@ -225,6 +226,11 @@ namespace PELTANIX.ZALSALOR.Scheduler.Data
             }
             finally
             {
+                if (report != null)
+                {
+                    report.Close();
+                    report.Dispose();
+                }
             }
         }
 
@@ -882,10 +888,9 @@ namespace PELTANIX.ZALSALOR.Scheduler.Data
                     case "BETWEEN":
                         // The value holds a <FromDate>...</FromDate> block. The length is the
                         // distance from the end of the opening tag to the closing tag. The search
-                        // for "<FromDate>" starts at index 1, so a value that starts with that tag
-                        // at index 0 is not matched there. If either tag is missing, IndexOf gives
+                        // for "<FromDate>" starts at index 0. If either tag is missing, IndexOf gives
                         // -1 and Substring throws.
-                        strFromDate = strValue.Substring(strValue.IndexOf(searchFromStringForRangeValue, 1) + searchFromStringForRangeValue.Length, strValue.IndexOf(searchEndStringForRangeValue) - strValue.IndexOf(searchFromStringForRangeValue) - searchFromStringForRangeValue.Length); //sample result:  01/02/0004
+                        strFromDate = strValue.Substring(strValue.IndexOf(searchFromStringForRangeValue) + searchFromStringForRangeValue.Length, strValue.IndexOf(searchEndStringForRangeValue) - strValue.IndexOf(searchFromStringForRangeValue) - searchFromStringForRangeValue.Length); //sample result:  01/02/0004
                         // Same extraction for the <ToDate> block. Both tags must be present or the
                         // step fails.
                         strToDate = strValue.Substring(strValue.IndexOf(searchToStringForRangeValue, 1) + searchToStringForRangeValue.Length, strValue.IndexOf(searchToEndStringForRangeValue) - strValue.IndexOf(searchToStringForRangeValue) - searchToStringForRangeValue.Length);
@@ -1208,7 +1213,7 @@ namespace PELTANIX.ZALSALOR.Scheduler.Data
                         // Same FromDate/ToDate extraction as the viewer path. Here the range is
                         // kept in one element as "from,to" with the operator "Between", not split
                         // into two nodes.
-                        strFromDate = strValue.Substring(strValue.IndexOf(searchFromStringForRangeValue, 1) + searchFromStringForRangeValue.Length, strValue.IndexOf(searchEndStringForRangeValue) - strValue.IndexOf(searchFromStringForRangeValue) - searchFromStringForRangeValue.Length); //sample result:  01/02/0004
+                        strFromDate = strValue.Substring(strValue.IndexOf(searchFromStringForRangeValue) + searchFromStringForRangeValue.Length, strValue.IndexOf(searchEndStringForRangeValue) - strValue.IndexOf(searchFromStringForRangeValue) - searchFromStringForRangeValue.Length); //sample result:  01/02/0004
                         strToDate = strValue.Substring(strValue.IndexOf(searchToStringForRangeValue, 1) + searchToStringForRangeValue.Length, strValue.IndexOf(searchToEndStringForRangeValue) - strValue.IndexOf(searchToStringForRangeValue) - searchToStringForRangeValue.Length);
                         strOperator = "Between";
                         strValue = strFromDate + "," + strToDate;

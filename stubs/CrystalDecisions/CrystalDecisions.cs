@@ -66,6 +66,14 @@ namespace CrystalDecisions.CrystalReports.Engine
         {
             throw new NotSupportedException("No report printer can be had here (printer '" + printOptions.PrinterName + "').");
         }
+
+        public void Close()
+        {
+        }
+
+        public void Dispose()
+        {
+        }
     }
 
     public class Subreports
