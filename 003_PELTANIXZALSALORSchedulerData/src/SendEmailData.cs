@@ -162,14 +162,25 @@ namespace PELTANIX.ZALSALOR.Scheduler.Data
                  
                 mail.Attachments.Add(data);
 
-                // A blank SMTPServer setting skips sending without error.
-                if (server.Trim() != string.Empty)
+                try
                 {
-                    SmtpServer = new SmtpClient(server);
-                    SmtpServer.Send(mail);
+                    // A blank SMTPServer setting skips sending without error.
+                    if (server.Trim() != string.Empty)
+                    {
+                        SmtpServer = new SmtpClient(server);
+                        SmtpServer.Send(mail);
+                    }
                 }
-                mail.Attachments.Clear();
-                mail.Dispose();
+                finally
+                {
+                    mail.Attachments.Clear();
+                    mail.Dispose();
+                    data.Dispose();
+                    if (SmtpServer != null)
+                    {
+                        SmtpServer.Dispose();
+                    }
+                }
             }
             catch (Exception ex)
             {
