@@ -1148,7 +1148,7 @@ namespace PELTANIX.ZALSALOR.Scheduler.Data
                                 else completeFieldName = string.Format("{0}  <= '{1}' ", completeFieldName, paramValue);
                                 break;
                             case "BETWEEN":
-                                 strFromDate = paramValue.Substring(paramValue.IndexOf(fromDate, 1) + fromDate.Length, paramValue.IndexOf(eFromDate) - paramValue.IndexOf(fromDate) - fromDate.Length);
+                                 strFromDate = paramValue.Substring(paramValue.IndexOf(fromDate) + fromDate.Length, paramValue.IndexOf(eFromDate) - paramValue.IndexOf(fromDate) - fromDate.Length);
                                  strToDate = paramValue.Substring(paramValue.IndexOf(toDate, 1) + toDate.Length, paramValue.IndexOf(eDate) - paramValue.IndexOf(toDate) - toDate.Length);
                                 if (IsDataBaseOracle)  completeFieldName = string.Format("{0} BETWEEN TO_DATE('{1}','MM/DD/YYYY') AND TO_DATE('{2}','MM/DD/YYYY') ", completeFieldName, strFromDate, strToDate);
                                 else  completeFieldName = string.Format("{0} BETWEEN '{1}' AND '{2}'", completeFieldName, strFromDate, strToDate);
