@@ -6,10 +6,9 @@ using System.Runtime.Serialization;
 namespace PELTANIX.ZALSALOR.Entities
 {
     /// <summary>
-    /// This contract name is the same as the payment record's, so both types claim one name in this
-    /// namespace.
+    /// This contract name differs from the payment record's, which is in the same namespace.
     /// </summary>
-    [DataContract(Name = "Bonus Template Payment Main", Namespace = "http://www.dataobjects.example")]
+    [DataContract(Name = "Bonus Template Include Exclude Main", Namespace = "http://www.dataobjects.example")]
     public class BonusTemplateIncludeExcludeMain : BaseEntity
     {
         #region Public Properties
