@@ -38,6 +38,33 @@ namespace Entities.Tests
             Assert.Equal("Springfield", Assert.Single(copy.CommunicationInfo.AddressList).City);
         }
 
+        [Fact]
+        public void ListWrappersAndAffiliatesAgentSurviveTheDataContract()
+        {
+            var tiers = RoundTrip(new Tiers { TierList = new List<Tier> { new Tier { TierID = 3, TierName = "Gold" } } });
+            var options = RoundTrip(new ScheduleOptions { ScheduleOptionList = new List<ScheduleOption> { new ScheduleOption { ScheduleOptionID = 9 } } });
+            var affiliate = RoundTrip(new Affiliate { AffiliateID = 5, Agent = new AgentBase { AgentCode = "AG005" } });
+
+            Assert.Equal("Gold", Assert.Single(tiers.TierList).TierName);
+            Assert.Equal(9, Assert.Single(options.ScheduleOptionList).ScheduleOptionID);
+            Assert.Equal("AG005", affiliate.Agent.AgentCode);
+
+            // Two list wrappers under one contract name can't stand in one service's metadata.
+            var exporter = new XsdDataContractExporter();
+            exporter.Export(new[] { typeof(StateFeeDetails), typeof(StateProductClassLOAs) });
+        }
+
+        private static T RoundTrip<T>(T entity)
+        {
+            var serializer = new DataContractSerializer(typeof(T));
+            using (var stream = new MemoryStream())
+            {
+                serializer.WriteObject(stream, entity);
+                stream.Position = 0;
+                return (T)serializer.ReadObject(stream);
+            }
+        }
+
         [Theory]
         [InlineData("Northwind", "Nor")]
         [InlineData("AB", "AB")]

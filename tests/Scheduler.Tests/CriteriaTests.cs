@@ -41,6 +41,8 @@ namespace Scheduler.Tests
             Assert.Equal(string.Empty, Condition("Integer", "Equal To", "seven", null));
             Assert.Equal("r.RUNDATE BETWEEN '01/01/2020' AND '01/31/2020' AND ",
                          Condition("DateTime", "", "<DateRange><FromDate>01/01/2020</FromDate><ToDate>01/31/2020</ToDate></DateRange>", "Between"));
+            Assert.Equal("r.RUNDATE BETWEEN '01/01/2020' AND '01/31/2020' AND ",
+                         Condition("DateTime", "", "<FromDate>01/01/2020</FromDate><ToDate>01/31/2020</ToDate>", "Between"));
             Assert.Equal("r.RUNDATE = '" + DateTime.Today.AddDays(-7).ToString("MM/dd/yyyy") + "'  AND ",
                          Condition("DateTime", "", "<FromDate>0m-7d0y</FromDate>", "CustomReference"));
             DateTime monthStart = DateTime.Today.AddDays(1 - DateTime.Today.Day);
