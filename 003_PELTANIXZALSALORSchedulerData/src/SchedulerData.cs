@@ -2755,14 +2755,16 @@ namespace PELTANIX.ZALSALOR.Scheduler.Data
 
                 mailClient.Send(mailMessage);
 
-                mailMessage.Dispose();
-                mailClient = null;
-
             }
             catch (Exception ex)
             {
                 if (hc_DetailedLog.Equals("1")) mObjCommonData.LogActivity("HC-Log -> SchedulerData - SendMailEx : ", ex);
                 throw ex;
+            }
+            finally
+            {
+                if (mailMessage != null) mailMessage.Dispose();
+                if (mailClient != null) mailClient.Dispose();
             }
 
         }
