@@ -7,7 +7,7 @@
 #   Database zalsalorscheduler, user scheduler/scheduler (the connection string in SchedulerService/App.config).
 # Usage: scripts/db.sh start|load|stop
 #   start  creates the data folder on first use, starts mariadbd in the background and waits until it answers
-#   load   drops and creates the database, creates the user if missing, then loads 003_PELTANIXZALSALORSchedulerData/db/
+#   load   drops and creates the database, creates the user if missing, then loads PELTANIX.ZALSALOR.Scheduler.Data/db/
 #          schema.sql, procedures.sql, seed.sql, tracking.sql and reports.sql (the last two if present), in that order
 #   stop   shuts mariadbd down
 set -euo pipefail
@@ -15,7 +15,7 @@ root="$(cd "$(dirname "$0")/.." && pwd)"
 dir="${DB_DIR:-$root/run/mariadb}"
 port="${DB_PORT:-13306}"
 db=zalsalorscheduler
-sql="$root/003_PELTANIXZALSALORSchedulerData/db"
+sql="$root/PELTANIX.ZALSALOR.Scheduler.Data/db"
 sock="$dir/mariadbd.sock"
 pidfile="$dir/mariadbd.pid"
 

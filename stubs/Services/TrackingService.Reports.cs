@@ -1,6 +1,6 @@
 // Stands in for the Tracking web service of the wider product (TrackingService.asmx): its report methods, doing the
 // work in-process against the scheduler's database (see TrackingService.cs). The report settings come from the table
-// TRK_REPORTSETTINGS of 003_PELTANIXZALSALORSchedulerData/db/reports.sql (the report server's URL and folder, one row a
+// TRK_REPORTSETTINGS of PELTANIX.ZALSALOR.Scheduler.Data/db/reports.sql (the report server's URL and folder, one row a
 // distribution).
 using System;
 using System.Data;
