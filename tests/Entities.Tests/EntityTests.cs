@@ -20,14 +20,7 @@ namespace Entities.Tests
                 AddressList = new List<Address> { new Address { AddressLine1 = "12 Elm St", City = "Springfield", ZipCode = "01101" } }
             };
 
-            var serializer = new DataContractSerializer(typeof(Agent));
-            Agent copy;
-            using (var stream = new MemoryStream())
-            {
-                serializer.WriteObject(stream, agent);
-                stream.Position = 0;
-                copy = (Agent)serializer.ReadObject(stream);
-            }
+            Agent copy = RoundTrip(agent);
 
             Assert.Equal(42, copy.AgentID);
             Assert.Equal("AG042", copy.AgentCode);
