@@ -46,6 +46,7 @@ namespace PELTANIX.ZALSALOR.Scheduler.Data
             string dateFormat = string.Empty;
             string implementationname = string.Empty;
             string processname = string.Empty;
+            IDataReader dataReader = null;
             try
             {
                 if (ConfigurationManager.AppSettings["DATEFORMAT"] != null)
@@ -67,7 +68,6 @@ namespace PELTANIX.ZALSALOR.Scheduler.Data
                 // The data is fetched both as a data set and as a reader. The data set feeds the
                 // non-XLSX formats and the empty check, while the reader feeds the XLSX export.
                 dstTrackingResults = GetTrackingData(aStepDetails.StepId);
-                IDataReader dataReader = null;
                 dataReader = GetDataReaderTrackingData(aStepDetails.StepId);
                 //Update Tracking data set using Tracking Table Column data
                 dstTrackingResults = UpdateTrackingDataSet(dstTrackingResults, aStepDetails.StepId);
@@ -105,7 +105,7 @@ namespace PELTANIX.ZALSALOR.Scheduler.Data
                                 fileNameWithPath = shareFolderPath + processname + "_" + string.Format(dateFormat, DateTime.Now) + ".pdf";
                         }
                         else
-                            fileNameWithPath = shareFolderPath + processname + "_" + implementationname + "_" + string.Format(dateFormat, DateTime.Now) + ".pdf";
+                            fileNameWithPath = shareFolderPath + processname + "_" + implementationname + "_" + string.Format(dateFormat == string.Empty ? "{0:MMddyyyyhhmmssfff}" : dateFormat, DateTime.Now) + ".pdf";
 
                     }
                     else
@@ -119,7 +119,7 @@ namespace PELTANIX.ZALSALOR.Scheduler.Data
                                 fileNameWithPath = Path.GetTempPath() + processname + "_" + string.Format(dateFormat, DateTime.Now) + ".pdf";
                         }
                         else
-                            fileNameWithPath = Path.GetTempPath() + processname + "_" + implementationname + "_" + string.Format(dateFormat, DateTime.Now) + ".pdf";
+                            fileNameWithPath = Path.GetTempPath() + processname + "_" + implementationname + "_" + string.Format(dateFormat == string.Empty ? "{0:MMddyyyyhhmmssfff}" : dateFormat, DateTime.Now) + ".pdf";
                     }
 
                     // With DoNotSendExtractWhenNoData set to "1", "NO DATA" replaces the file name
@@ -227,6 +227,10 @@ namespace PELTANIX.ZALSALOR.Scheduler.Data
             {
                 ObjCommonData.LogActivity("ExportResults from Service: Exception in ExportResults method, StepID = " + aStepDetails.StepId + ", Step Name = " + aStepDetails.StepName, ex);
                 throw ex;
+            }
+            finally
+            {
+                if (dataReader != null) dataReader.Close();
             }
         }
         /// <summary>
@@ -487,7 +491,7 @@ namespace PELTANIX.ZALSALOR.Scheduler.Data
                     // Empty cells get a non-breaking space so that the bordered table still draws
                     // them.
                     if (row[i].ToString() != "")
-                        stringbuilder.AppendLine("<TD>" + row[i].ToString() + "</TD>");
+                        stringbuilder.AppendLine("<TD>" + System.Net.WebUtility.HtmlEncode(row[i].ToString()) + "</TD>");
                     else
 
                         stringbuilder.AppendLine("<TD>&nbsp;</TD>");
@@ -1100,7 +1104,7 @@ namespace PELTANIX.ZALSALOR.Scheduler.Data
                 //Determine the columns to export from the user interface data
                 DataTable tables = null;
                 int ColumnsCount = 0;
-                List<DataRow> criteriaTableFields = null;
+                List<DataRow> criteriaTableFields = new List<DataRow>();
 
                 if (userInterfaceData != null)
                 {

@@ -41,6 +41,7 @@ namespace PELTANIX.ZALSALOR.Scheduler.Data
                                             string selectedCategoryDisplayText, string selectedSubCategoryDisplayText,
                                             string strTrackingEntityData, string entityName,string ExportFileDirectory)
         {
+            IDataReader readData = null;
             try
             {
                 //Create the database object
@@ -63,7 +64,7 @@ namespace PELTANIX.ZALSALOR.Scheduler.Data
                 // the loaded XML.
                 string startDateTime = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss.fff");
                 //To Process the Records Set needed For the Export it will return the Readers
-                IDataReader readData = dbZalsalorSchedulerDB.ExecuteReader(dbCmd);
+                readData = dbZalsalorSchedulerDB.ExecuteReader(dbCmd);
                 DateTime fileNameCreateDateTime = DateTime.Now;
 
                 // The file name is category_subcategory_user_timestamp, for example
@@ -74,8 +75,7 @@ namespace PELTANIX.ZALSALOR.Scheduler.Data
 
                 //User Specific File Folder path for Export on Server
                 string strFolderPath = ExportFileDirectory;
-                // A blank export folder returns an empty name before any file is written, although
-                // the reader has already been opened.
+                // A blank export folder returns an empty name before any file is written.
                 if (strFolderPath.Trim().Length == 0)
                     return string.Empty;
 
@@ -123,6 +123,10 @@ namespace PELTANIX.ZALSALOR.Scheduler.Data
             {
                 throw ex;
             }
+            finally
+            {
+                if (readData != null) readData.Close();
+            }
         }
 
         /// <summary>
@@ -150,7 +154,7 @@ namespace PELTANIX.ZALSALOR.Scheduler.Data
 
                 int maximumColumnWidth = 10;
 
-                List<DataRow> displayedTableFields = null;
+                List<DataRow> displayedTableFields = new List<DataRow>();
 
                 int displayedTableFieldsCount = 0;
                 Columns columns = null;
@@ -274,8 +278,6 @@ namespace PELTANIX.ZALSALOR.Scheduler.Data
                         {
                             displayedTableFields = new List<DataRow>(displayedTableFieldsArray);
                         }
-                        // This throws when no layout fields match, because displayedTableFields is
-                        // then still null.
                         displayedTableFieldsCount = displayedTableFields.Count;
 
                     }

@@ -34,7 +34,16 @@ namespace Scheduler.Tests
             long jobId = SaveExportJob("mail-export", EmailDestination, "<Email><EmailTo>ops@localhost;audit@localhost</EmailTo><EmailCC></EmailCC><EmailBCC></EmailBCC>"
                 + "<EmailSubject>" + subject + "</EmailSubject><EmailBody>The job runs are attached.</EmailBody></Email>");
 
-            Assert.StartsWith("1,", scheduler.RunJob(jobId));
+            // Without a DATEFORMAT setting the file name still takes the time.
+            string before = SetAppSetting("DATEFORMAT", string.Empty);
+            try
+            {
+                Assert.StartsWith("1,", scheduler.RunJob(jobId));
+            }
+            finally
+            {
+                SetAppSetting("DATEFORMAT", before);
+            }
 
             string mail = Assert.Single(SchedulerDb.MailsWith(subject));
             Assert.Contains("X-Envelope-To: <ops@localhost>, <audit@localhost>", mail);

@@ -5,6 +5,7 @@ using System.Data;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Net;
 using System.Reflection;
 using System.Security;
 using System.Text;
@@ -51,7 +52,7 @@ namespace Scheduler.Tests
             JobDetailsType job = SchedulerDb.Job("trk-" + format.ToLower(), DateTime.Now.AddDays(1), step);
             step.Parameters = SchedulerDb.Parameters(new[] { JobNameField.ToString(), job.JobName, null });
             long jobId = scheduler.SaveJobDetails(job, string.Empty);
-            AddRun(jobId, "01152020", "Job Executed Successfully");
+            AddRun(jobId, "01152020", "Job Executed Successfully <see log>");
 
             Assert.StartsWith("1,", scheduler.RunJob(jobId));
 
@@ -62,10 +63,50 @@ namespace Scheduler.Tests
             Assert.All(DisplayColumns, column => Assert.Contains(Squeeze(column), text));
             Assert.DoesNotContain("JOBID", text);
             Assert.Equal(2, Regex.Matches(text, Regex.Escape(Squeeze(job.JobName))).Count);
-            Assert.Contains(Squeeze("Job Executed Successfully"), text);
+            Assert.Contains(Squeeze("Job Executed Successfully <see log>"), text);
             Assert.Contains(Squeeze("Job Running"), text);
             scheduler.DeleteJob(jobId);
             Directory.Delete(folder, true);
+        }
+
+        [Fact]
+        public void RunJob_TrackingStepToDiskWithoutAPath_WritesToTheTempFolder()
+        {
+            long jobId = scheduler.SaveJobDetails(SchedulerDb.Job("trk-temp", DateTime.Now.AddDays(1), TrackingStep("export runs", 1, 3, string.Empty)), string.Empty);
+            string[] before = Directory.GetFiles(Path.GetTempPath(), "Job Runs_*.CSV");
+
+            Assert.StartsWith("1,", scheduler.RunJob(jobId));
+
+            File.Delete(Assert.Single(Directory.GetFiles(Path.GetTempPath(), "Job Runs_*.CSV").Except(before)));
+            scheduler.DeleteJob(jobId);
+        }
+
+        [Fact]
+        public void TrackingExports_GiveBackTheirDatabaseConnections()
+        {
+            string folder = NewFolder();
+            long jobId = scheduler.SaveJobDetails(SchedulerDb.Job("trk-connections", DateTime.Now.AddDays(1), TrackingStep("export runs", 1, 3, folder)), string.Empty);
+            XmlNode criteria = CommonData.GetTrackingService().GetTrackingCriteria();
+            criteria.SelectSingleNode("//*[local-name()='STOREDPROCEDURENAME']").InnerText = "USP_TRK_SCH_GetJobRuns";
+            DataSet ui = CommonData.GetUserInterfaceData("Scheduler", "Job Runs", "Search");
+            scheduler.RunJob(jobId);
+            int connections = ServerConnections();
+
+            for (int run = 0; run < 3; run++)
+            {
+                Assert.StartsWith("1,", scheduler.RunJob(jobId));
+                // A blank export folder gives no file.
+                Assert.Equal(string.Empty, new ExportExcelXLSX().GenerateFileOnServer("1", ui, "Excel", "Scheduler", "Job Runs", criteria.OuterXml, "JobRuns", " "));
+            }
+
+            Assert.InRange(ServerConnections(), 0, connections);
+            scheduler.DeleteJob(jobId);
+            Directory.Delete(folder, true);
+        }
+
+        private static int ServerConnections()
+        {
+            return Convert.ToInt32(SchedulerDb.Query("SHOW STATUS LIKE 'Threads_connected'").Rows[0][1]);
         }
 
         [Fact]
@@ -158,6 +199,8 @@ namespace Scheduler.Tests
             Assert.Equal(new[] { job.JobName, job.JobName }, rows.Skip(1).Select(row => row[1]));
             Assert.Equal(new[] { new DateTime(2020, 1, 15), new DateTime(2021, 2, 20) }, rows.Skip(1).Select(row => DateTime.FromOADate(double.Parse(row[2]))));
             Assert.Equal(new[] { "Job Executed Successfully", "Job Failed" }, rows.Skip(1).Select(row => row[6]));
+            // Without the user interface data there are no columns to show.
+            Assert.Empty(XlsxRows(Path.Combine(folder, new ExportExcelXLSX().GenerateFileOnServer("1", null, "Excel", "Scheduler", "Job Runs", criteria.OuterXml, "JobRuns", folder)))[0]);
             scheduler.DeleteJob(jobId);
             Directory.Delete(folder, true);
         }
@@ -214,6 +257,11 @@ namespace Scheduler.Tests
             else if (format == "XLSX")
             {
                 text = string.Join("\n", XlsxRows(file).SelectMany(row => row));
+            }
+            else if (format == "HTML")
+            {
+                // The text that the page shows: its tags left out and its character references read.
+                text = WebUtility.HtmlDecode(Regex.Replace(File.ReadAllText(file), "<[^>]*>", string.Empty));
             }
             else if (format == "XML")
             {
