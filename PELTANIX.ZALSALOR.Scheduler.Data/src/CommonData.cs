@@ -633,7 +633,7 @@ namespace PELTANIX.ZALSALOR.Scheduler.Data
         }
         public string CheckFileName(string aFilePath, string aProcessName)
         {
-            string lastChar = aFilePath.Substring(aFilePath.Length - 1, 1);
+            string lastChar = aFilePath.Length > 0 ? aFilePath.Substring(aFilePath.Length - 1, 1) : string.Empty;
             if (lastChar != string.Empty)
                 if (lastChar != "\\")
                 {
@@ -1200,6 +1200,9 @@ namespace PELTANIX.ZALSALOR.Scheduler.Data
                         }
                         break;
                     case "DECIMAL":
+                        goto case "INTEGER";
+                    default:
+                        completeFieldName = string.Empty;
                         break;
                 }
                 if (completeFieldName != null && completeFieldName.Length > 0)

@@ -39,6 +39,8 @@ namespace Scheduler.Tests
             Assert.Equal("r.RUNDATE LIKE '%ab%' AND ", Condition("String", "%Like%", "ab", null));
             Assert.Equal("r.RUNDATE <= 7 AND ", Condition("Integer", "Less Than Or Equal To", "7", null));
             Assert.Equal(string.Empty, Condition("Integer", "Equal To", "seven", null));
+            Assert.Equal("r.RUNDATE > 2.5 AND ", Condition("Decimal", "Greater Than", "2.5", null));
+            Assert.Equal(string.Empty, Condition("Guid", "Equal To", "7", null));
             Assert.Equal("r.RUNDATE BETWEEN '01/01/2020' AND '01/31/2020' AND ",
                          Condition("DateTime", "", "<DateRange><FromDate>01/01/2020</FromDate><ToDate>01/31/2020</ToDate></DateRange>", "Between"));
             Assert.Equal("r.RUNDATE BETWEEN '01/01/2020' AND '01/31/2020' AND ",
