@@ -1299,7 +1299,7 @@ namespace PELTANIX.ZALSALOR.Scheduler.Data
 
                 if (CommonData.IsDataBaseOracle)
                 {
-                    dbcmd.Parameters.Add(new OracleParameter("aJobName", OracleType.VarChar, 10, ParameterDirection.Input, true, 0, 0, "", DataRowVersion.Default, jobDetails.JobName));
+                    dbcmd.Parameters.Add(new OracleParameter("aJobName", OracleType.VarChar, 100, ParameterDirection.Input, true, 0, 0, "", DataRowVersion.Default, jobDetails.JobName));
                 }
                 else
                 {
