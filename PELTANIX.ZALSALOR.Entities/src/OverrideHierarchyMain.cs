@@ -20,19 +20,19 @@ namespace PELTANIX.ZALSALOR.Entities
         /// Represents Arrangement Details
         /// </summary>
         [DataMember]
-        public ArrangementBase Arrangement { get; set; }
+        public new ArrangementBase Arrangement { get { return base.Arrangement; } set { base.Arrangement = value; } }
 
         /// <summary>
         /// Represents ChannelID
         /// </summary>
         [DataMember]
-        public int ChannelID { get; set; }
+        public new int ChannelID { get { return base.ChannelID; } set { base.ChannelID = value; } }
 
         /// <summary>
         /// Represents the channel
         /// </summary>
         [DataMember]
-        public string ChannelName { get; set; }
+        public new string ChannelName { get { return base.ChannelName; } set { base.ChannelName = value; } }
 
         /// <summary>
         /// Represents start date of effective date

@@ -32,7 +32,7 @@ namespace Entities.Tests
         }
 
         [Fact]
-        public void ListWrappersAndAffiliatesAgentSurviveTheDataContract()
+        public void ListWrappersAffiliatesAgentAndHierarchysChannelSurviveTheDataContract()
         {
             var tiers = RoundTrip(new Tiers { TierList = new List<Tier> { new Tier { TierID = 3, TierName = "Gold" } } });
             var options = RoundTrip(new ScheduleOptions { ScheduleOptionList = new List<ScheduleOption> { new ScheduleOption { ScheduleOptionID = 9 } } });
@@ -41,6 +41,14 @@ namespace Entities.Tests
             Assert.Equal("Gold", Assert.Single(tiers.TierList).TierName);
             Assert.Equal(9, Assert.Single(options.ScheduleOptionList).ScheduleOptionID);
             Assert.Equal("AG005", affiliate.Agent.AgentCode);
+
+            // Set through the base type, as code that holds an OverrideHierarchyBase does.
+            OverrideHierarchyBase hierarchy = new OverrideHierarchy();
+            hierarchy.ChannelID = 4;
+            hierarchy.ChannelName = "Retail";
+            OverrideHierarchy hierarchyCopy = RoundTrip((OverrideHierarchy)hierarchy);
+            Assert.Equal(4, hierarchyCopy.ChannelID);
+            Assert.Equal("Retail", hierarchyCopy.ChannelName);
 
             // Two list wrappers under one contract name can't stand in one service's metadata.
             var exporter = new XsdDataContractExporter();
